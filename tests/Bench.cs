@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace VALVANEX.Tests
+{
+    /// <summary>
+    /// What the tests share: files next to the program (Application.StartupPath, where the code
+    /// looks for its ini files), the ports of the serial stand-in, private members of the forms,
+    /// and message boxes, which are answered and recorded instead of waiting for a person.
+    /// </summary>
+    internal static class Bench
+    {
+        public const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>The repository's root, found from the test assembly's folder.</summary>
+        public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
+
+        /// <summary>A COM number of the shipped ConnectParam.ini, where stubs/run starts the stand-in.</summary>
+        public static short Port(string key)
+        {
+            foreach (string line in File.ReadAllLines(Path.Combine(Root, "001_VALVANEX", "ConnectParam.ini")))
+                if (line.StartsWith(key + "=")) return short.Parse(line.Substring(key.Length + 1));
+            throw new ArgumentException(key);
+        }
+
+        /// <summary>Writes a file next to the program.</summary>
+        public static void StartupFile(string name, string text)
+        {
+            File.WriteAllText(Path.Combine(Application.StartupPath, name), text);
+        }
+
+        public static string ReadStartupFile(string name)
+        {
+            return File.ReadAllText(Path.Combine(Application.StartupPath, name));
+        }
+
+        public static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, Any).GetValue(owner);
+        }
+
+        /// <summary>Runs a handler the designer wires, as a click does.</summary>
+        public static void Click(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, Any).Invoke(owner, new object[] { owner, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs action; every message box it shows is recorded and answered with the button that
+        /// answer names (OK, Yes, No, Cancel) as soon as it is shown.
+        /// </summary>
+        public static List<string> Prompts(Action action, DialogResult answer = DialogResult.OK)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form.GetType().Name != "MessageBoxForm" || !form.Visible) continue;
+                    texts.Add((string)form.GetType().GetField("msgbox_text", Any).GetValue(form));
+                    form.DialogResult = answer;
+                    break;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        /// <summary>Pumps messages for a while, so timers tick and moves go on.</summary>
+        public static void Wait(int milliseconds)
+        {
+            int start = Environment.TickCount;
+            while (Environment.TickCount - start < milliseconds)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+    }
+}
