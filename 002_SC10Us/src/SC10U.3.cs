@@ -697,7 +697,7 @@ namespace SC10Us
 						// IsNumber accepts decimals and signs, but Convert.ToInt64 throws on text
 						// like "1.5", which ends in the general error box. The number fields
 						// therefore accept positive whole numbers only.
-						if (Convert.ToInt64(TxtPulseEquivalent[i].Text) <= 0)
+						if (Convert.ToDouble(TxtPulseEquivalent[i].Text) <= 0)
 						{
 							if (ShrLanguage == 0)
 							{
@@ -749,7 +749,7 @@ namespace SC10Us
 							TxtReturnZeroSpeed[i].Focus();
 							return;
 						}
-						if (Convert.ToInt64(TxtReturnZeroSpeed[i].Text) <= 0)
+						if (Convert.ToDouble(TxtReturnZeroSpeed[i].Text) <= 0)
 						{
 							if (ShrLanguage == 0)
 							{
@@ -775,7 +775,7 @@ namespace SC10Us
 							TxtStartSpeed[i].Focus();
 							return;
 						}
-						if (Convert.ToInt64(TxtStartSpeed[i].Text) <= 0)
+						if (Convert.ToDouble(TxtStartSpeed[i].Text) <= 0)
 						{
 							if (ShrLanguage == 0)
 							{
@@ -801,7 +801,7 @@ namespace SC10Us
 							TxtRunSpeed[i].Focus();
 							return;
 						}
-						if (Convert.ToInt64(TxtRunSpeed[i].Text) <= 0)
+						if (Convert.ToDouble(TxtRunSpeed[i].Text) <= 0)
 						{
 							if (ShrLanguage == 0)
 							{

@@ -553,10 +553,8 @@ namespace SC10Us
                 {
                     if (ShrAxisType[sAxis] != 0 && BlnAxisConnect[sAxis] == false)         //轴开启且未连接
                     {
-                        // This return leaves the whole tick, not just this axis. One enabled but
-                        // unconnected axis stops refreshing for every axis after it until it
-                        // connects.
-                        return;
+                        // An enabled but unconnected axis is skipped; the axes after it still refresh.
+                        continue;
                     }
                     // A ShrAxisType of 0 marks an axis as not in use, and such axes are skipped.
                     if (ShrAxisType[sAxis] != 0)

@@ -748,7 +748,7 @@ namespace SC10Us
 
                 IntReceiverLength[sAxis] = 7;
 
-                ReadData(Convert.ToByte(sAxis), 0x04, 0, (UInt16)0, 0, 1);
+                ReadData(sAxis, 0x04, 0, 0x00, 0, 1);
                 if (BytReceiver[sAxis].Length >= 7)
                 {
                     ListData = (UInt16)(BytReceiver[sAxis][3] << 8);
@@ -858,7 +858,7 @@ namespace SC10Us
 
                 IntReceiverLength[sAxis] = 7;
 
-                ReadData(Convert.ToByte(sAxis), 0x04, 0, (UInt16)0, 0, 1);
+                ReadData(sAxis, 0x04, 0, 0x00, 0, 1);
                 if (BytReceiver[sAxis].Length >= 7)
                 {
                     ListData = (UInt16)(BytReceiver[sAxis][3] << 8);
