@@ -1,9 +1,6 @@
-using Communicator;
-using QWPGSCPU;
-using SC3U;
-using SC10U;
-using SCPC;
-using SPU;
+using SC3Us;
+using SC10Us;
+using SPUs;
 using System;
 using System.Drawing;
 using System.IO.Ports;

@@ -5,9 +5,9 @@ using System.Net.NetworkInformation;
 using System.Text;
 using System.Windows.Forms;
 using Leadshine.SMC.IDE.Motion;
-using SC10U;
-using SC3U;
-using SPU;
+using SC10Us;
+using SC3Us;
+using SPUs;
 
 namespace VALVANEX
 {

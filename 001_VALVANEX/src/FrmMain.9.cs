@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using VALVANEX.Common;
 using Leadshine.SMC.IDE.Motion;
 using SC3Us;
 using SC10Us;

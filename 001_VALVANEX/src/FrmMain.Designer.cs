@@ -1,4 +1,4 @@
-using SC3U;
+using SC3Us;
 using System;
 using System.CodeDom.Compiler;
 using System.Drawing;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Runtime.InteropServices;
 
-using Tool;
 
 namespace VALVANEX
 {
