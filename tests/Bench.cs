@@ -75,6 +75,22 @@ namespace VALVANEX.Tests
             return texts;
         }
 
+        /// <summary>
+        /// Starts FrmMain as Program does, with the shipped ConnectParam.ini set to the series
+        /// scType and the language (0 Chinese, 1 English); Load runs when it is shown.
+        /// </summary>
+        public static FrmMain StartMain(int scType, int language = 1)
+        {
+            string ini = File.ReadAllText(Path.Combine(Root, "001_VALVANEX", "ConnectParam.ini"));
+            ini = System.Text.RegularExpressions.Regex.Replace(ini, "SCType=\\d", "SCType=" + scType);
+            ini = System.Text.RegularExpressions.Regex.Replace(ini, "Language=\\d", "Language=" + language);
+            StartupFile("ConnectParam.ini", ini);
+            var main = new FrmMain();
+            main.Show();
+            Wait(200);
+            return main;
+        }
+
         /// <summary>Pumps messages for a while, so timers tick and moves go on.</summary>
         public static void Wait(int milliseconds)
         {
