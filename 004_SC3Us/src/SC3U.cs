@@ -259,7 +259,7 @@ namespace SC3Us
                 if (reply != null && reply[3] == 0 && reply[4] == 0)
                 {
                     RefreshCurrentPosition(axis);
-                    return 1;
+                    return (short)(BlnStop ? -1 : 1);
                 }
                 System.Threading.Thread.Sleep(20);
             }
