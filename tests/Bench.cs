@@ -57,21 +57,48 @@ namespace VALVANEX.Tests
         /// </summary>
         public static List<string> Prompts(Action action, DialogResult answer = DialogResult.OK)
         {
+            return Modal<Form>(action, null, answer);
+        }
+
+        /// <summary>
+        /// Runs action, which opens a modal form of type T: once T is shown, act runs on it (and
+        /// should close it). Message boxes are recorded and answered as Prompts does.
+        /// </summary>
+        public static List<string> Modal<T>(Action action, Action<T> act, DialogResult answer = DialogResult.OK) where T : Form
+        {
             var texts = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            // Two timers: a timer does not tick again while its own Tick runs, and act may show
+            // message boxes of its own.
+            var boxes = new Timer { Interval = 50 };
+            var forms = new Timer { Interval = 50 };
+            boxes.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms)
                 {
                     if (form.GetType().Name != "MessageBoxForm" || !form.Visible) continue;
                     texts.Add((string)form.GetType().GetField("msgbox_text", Any).GetValue(form));
                     form.DialogResult = answer;
-                    break;
+                    return;
                 }
             };
-            timer.Start();
+            forms.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (!(form is T) || !form.Visible) continue;
+                    forms.Stop();
+                    act((T)form);
+                    return;
+                }
+            };
+            boxes.Start();
+            if (act != null) forms.Start();
             try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally
+            {
+                boxes.Dispose();
+                forms.Dispose();
+            }
             return texts;
         }
 
@@ -85,6 +112,8 @@ namespace VALVANEX.Tests
             ini = System.Text.RegularExpressions.Regex.Replace(ini, "SCType=\\d", "SCType=" + scType);
             ini = System.Text.RegularExpressions.Regex.Replace(ini, "Language=\\d", "Language=" + language);
             StartupFile("ConnectParam.ini", ini);
+            foreach (string name in new[] { "10SysParam.ini", "SPSysParam.ini", "34SysParam.ini" })
+                File.Copy(Path.Combine(Root, "001_VALVANEX", name), Path.Combine(Application.StartupPath, name), true);
             var main = new FrmMain();
             main.Show();
             Wait(200);
