@@ -366,6 +366,7 @@ namespace VALVANEX
                     // Move type 3 marks a free move, and BtnFreeDecrease_Click uses the same
                     // value.
                     this.shr5BMoveType[(int)iTempNumber] = 3;
+                    this.bln5BFirstUseDesiredPos[(int)iTempNumber] = true;
                 }
                 iTempNumber += 1;
             }
@@ -451,6 +452,7 @@ namespace VALVANEX
                         this.tStuCurrStatus[(int)iTempNumber].Text = "Status of " + this.StrAxisNameEn[(int)iTempNumber] + " axis: Moving backward...";
                     }
                     this.shr5BMoveType[(int)iTempNumber] = 3;
+                    this.bln5BFirstUseDesiredPos[(int)iTempNumber] = true;
                 }
                 iTempNumber += 1;
             }

@@ -357,7 +357,7 @@ namespace VALVANEX
             for (j = 0; j < 6; j++)
             {
                 // Every configured axis must have an initial position chosen.
-                if (int5BAxisType[j] != 0 && CboInitPos[j].Text == "")
+                if ((ShrSCType == 1 ? int5BAxisType[j] : sC10U1.GetType(Convert.ToInt16(j))) != 0 && CboInitPos[j].Text == "")
                 {
                     if (ShrLanguage == 0)
                     {
@@ -569,28 +569,28 @@ namespace VALVANEX
                 // e.g. X rows of 500×3 and -200×2 give 1100.
                 switch (GrdProject.Rows[j].Cells[1].Value.ToString())
                 {
-                    case "X 轴":
+                    case "X轴":
                     case "X-Axis":
                         motiontotal[0] = motiontotal[0] + (Convert.ToInt64(GrdProject.Rows[j].Cells[2].Value)) * (Convert.ToInt64(GrdProject.Rows[j].Cells[6].Value));
                         break;
-                    case "Y 轴":
+                    case "Y轴":
                     case "Y-Axis":
                         motiontotal[1] = motiontotal[1] + (Convert.ToInt64(GrdProject.Rows[j].Cells[2].Value)) * (Convert.ToInt64(GrdProject.Rows[j].Cells[6].Value));
                         break;
-                    case "Z 轴":
+                    case "Z轴":
                     case "Z-Axis":
                         motiontotal[2] = motiontotal[2] + (Convert.ToInt64(GrdProject.Rows[j].Cells[2].Value)) * (Convert.ToInt64(GrdProject.Rows[j].Cells[6].Value));
                         break;
-                    case "R 轴":
+                    case "R轴":
                     case "R-Axis":
                         motiontotal[3] = motiontotal[3] + (Convert.ToInt64(GrdProject.Rows[j].Cells[2].Value)) * (Convert.ToInt64(GrdProject.Rows[j].Cells[6].Value));
                         break;
-                    case "T1 轴":
+                    case "T1轴":
                     case "T1-Axis":
 
                         motiontotal[4] = motiontotal[4] + (Convert.ToInt64(GrdProject.Rows[j].Cells[2].Value)) * (Convert.ToInt64(GrdProject.Rows[j].Cells[6].Value));
                         break;
-                    case "T2 轴":
+                    case "T2轴":
                     case "T2-Axis":
 
                         motiontotal[5] = motiontotal[5] + (Convert.ToInt64(GrdProject.Rows[j].Cells[2].Value)) * (Convert.ToInt64(GrdProject.Rows[j].Cells[6].Value));
@@ -599,7 +599,7 @@ namespace VALVANEX
             }
             for (m = 0; m < 6; m++)
             {
-                if (int5BAxisType[m] != 0)
+                if (ShrSCType == 1)
                 {
                     // A "Return to Zero" start means the run begins from 0, so the current
                     // position is not read.
@@ -628,9 +628,9 @@ namespace VALVANEX
                         return -1;
                     }
                 }
-                else
+                else if (sC10U1.GetType(Convert.ToInt16(m)) != 0)
                 {
-                    // For axis type 0 the start position, pulse equivalent and travel come from
+                    // For MOC-04 the start position and travel of each configured axis come from
                     // sC10U1 instead of the controller.
                     if (CboInitPos[m].Text == "限  位  归  零" || CboInitPos[m].Text == "Return to Zero")
                     {
@@ -638,7 +638,7 @@ namespace VALVANEX
                     }
                     else
                     {
-                        iCurPos = Convert.ToInt64(sC10U1.GetSetPosition(Convert.ToInt16(m)) * sC10U1.GetPulseEquivalent(Convert.ToInt16(m)));
+                        iCurPos = sC10U1.GetSetPosition(Convert.ToInt16(m));
                     }
                     if (iCurPos + motiontotal[m] * (Convert.ToInt64(TxtTotalCycle.Text)) > sC10U1.GetTotalTravel(Convert.ToInt16(m)))
                     {
