@@ -85,7 +85,7 @@ namespace VALVANEX.Tests
             {
                 foreach (Form form in Application.OpenForms)
                 {
-                    if (!(form is T) || !form.Visible) continue;
+                    if (!(form is T) || !form.Visible || !form.Modal || form.GetType().Name == "MessageBoxForm") continue;
                     forms.Stop();
                     act((T)form);
                     return;

@@ -428,7 +428,7 @@ namespace VALVANEX
             this.GrpOperatSP.SuspendLayout();
             this.MnuHandShank.Name = "MnuHandShank";
             this.MnuHandShank.Size = new Size(0x2f, 0x17);
-            this.MnuHandShank.Text = "手柄";
+            this.MnuHandShank.Text = "手柄控制";
             this.MnuHandShank.Click += new EventHandler(this.MnuHandShank_Click);
             this.menuStrip1.Items.Insert(2, this.MnuHandShank);
             this.Timer34.Tick += new EventHandler(this.Timer34_Tick);

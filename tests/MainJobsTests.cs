@@ -1,0 +1,212 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Leadshine.SMC.IDE.Motion;
+using Xunit;
+
+namespace VALVANEX.Tests
+{
+    /// <summary>The jobs of FrmMain and FrmConnect, from the program's start, against the stand-ins.</summary>
+    public class MainJobsTests
+    {
+        /// <summary>The MOC-03 axis's command position in its display unit (um).</summary>
+        private static double Position5B(FrmMain main, ushort axis)
+        {
+            double pulses = 0;
+            LTSMC.smc_get_position_unit(main._ConnectNo, axis, ref pulses);
+            return Math.Round(pulses * main.dbl5BPulseEquivalent[axis], 3);
+        }
+
+        /// <summary>Types path into an open file dialog and confirms it.</summary>
+        private static void ChooseFile(Form dialog, string path)
+        {
+            dialog.Controls.OfType<ComboBox>().First(box => box.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
+            Button confirm = dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open");
+            typeof(Button).GetMethod("OnClick", Bench.Any).Invoke(confirm, new object[] { EventArgs.Empty });
+        }
+
+        private static void Select5BAxis(FrmMain main, string name)
+        {
+            foreach (string axis in new[] { "ChkXAxis", "ChkYAxis", "ChkZAxis" })
+                Bench.Get<CheckBox>(main, axis).Checked = axis == name;
+        }
+
+        [Fact]
+        public void Moc03ManualPanelMovesStopsAndReturnsToZero()
+        {
+            var main = Bench.StartMain(1);
+            Select5BAxis(main, "ChkYAxis");
+            double start = Position5B(main, 1);
+            Bench.Get<NumericUpDown>(main, "NudYAddOrSubValue").Value = 50;
+            Bench.Click(main, "BtnFixAdd_Click");
+            Assert.Equal(start + 50, Position5B(main, 1));
+            Bench.Click(main, "BtnFixSub_Click");
+            Assert.Equal(start, Position5B(main, 1));
+
+            Bench.Get<NumericUpDown>(main, "NudYRunToValue").Value = 300;
+            Bench.Click(main, "BtnRun_Click");
+            Assert.Equal(300, Position5B(main, 1));
+            Bench.Get<NumericUpDown>(main, "NudYRunToValue").Value = main.lng5BTotalTravel[1] + 1;
+            var refused = Bench.Prompts(() => Bench.Click(main, "BtnRun_Click"));
+            Assert.Equal(new[] { "Final position will be greater than stroke, pls modify." }, refused);
+
+            var stop = new Timer { Interval = 300 };
+            stop.Tick += (s, e) => { stop.Stop(); Bench.Click(main, "BtnStop_Click"); };
+            stop.Start();
+            Bench.Click(main, "BtnFreeIncrease_Click");
+            double stopped = Position5B(main, 1);
+            Assert.InRange(stopped, 301, 24999);
+
+            Bench.Get<NumericUpDown>(main, "NudYAddOrSubValue").Value = 10;
+            Bench.Click(main, "BtnFixAdd_Click");                 // a fixed step after a free move starts where the axis is
+            Assert.Equal(stopped + 10, Position5B(main, 1));
+
+            Bench.Click(main, "BtnLimitReturnZero_Click");
+            for (int i = 0; i < 100 && LTSMC.smc_check_done(main._ConnectNo, 1) == 0; i++) Bench.Wait(100);
+            ushort homed = 0;
+            LTSMC.smc_get_home_result(main._ConnectNo, 1, ref homed);
+            Assert.Equal(1, homed);
+            Assert.Equal(0, Position5B(main, 1));
+            main.Close();
+        }
+
+        [Fact]
+        public void HiddenIoTestShowsOnItsHotKeyAndDrivesOutputZero()
+        {
+            var main = Bench.StartMain(1);
+            var hotKey = typeof(FrmMain).GetMethod("WndProc", Bench.Any);
+            object[] show = { Message.Create(main.Handle, 0x0312, (IntPtr)11, IntPtr.Zero) };
+            hotKey.Invoke(main, show);
+            Assert.True(Bench.Get<Button>(main, "BtnOutputHigh").Visible);
+            Bench.Click(main, "BtnOutputLow_Click");
+            Bench.Click(main, "BtnInput_Click");
+            Assert.Equal("0", Bench.Get<Label>(main, "LblInStatus").Text);
+            Bench.Click(main, "BtnOutputHigh_Click");
+            Bench.Click(main, "BtnInput_Click");
+            Assert.Equal("1", Bench.Get<Label>(main, "LblInStatus").Text);
+            hotKey.Invoke(main, new object[] { Message.Create(main.Handle, 0x0312, (IntPtr)12, IntPtr.Zero) });
+            Assert.False(Bench.Get<Button>(main, "BtnOutputHigh").Visible);
+            main.Close();
+        }
+
+        [Fact]
+        public void ConnectDialogSwitchesSeriesAndSetsTheCardAddress()
+        {
+            var main = Bench.StartMain(1);
+            Bench.Click(main, "BtnAdd_Click");
+            Bench.Modal<FrmConnect>(() => Bench.Click(main, "MnuConnect_Click"), dialog =>
+            {
+                Bench.Get<TextBox>(dialog, "TxtIPAddress").Text = "127.0.0.1";
+                Bench.Click(dialog, "BtnSetIP_Click");
+                Bench.Get<RadioButton>(dialog, "RadConnectSP").Checked = true;
+                Bench.Click(dialog, "BtnConnect_Click");
+                dialog.Close();
+            });
+            Assert.Equal("127.0.0.1", main.str5BIPAddress);
+            Assert.True(main.SPU1.ConnectStatus);
+            Assert.True(main.GrpOperatSP.Visible);
+            Assert.Equal(0, main.GrdProject.RowCount);
+            string ini = Bench.ReadStartupFile("ConnectParam.ini");
+            Assert.Contains("SCType=3", ini);
+            Assert.Contains("IPAddress=127.0.0.1", ini);
+
+            Bench.Modal<FrmConnect>(() => Bench.Click(main, "MnuConnect_Click"), dialog =>
+            {
+                Bench.Get<RadioButton>(dialog, "RadConnect5B").Checked = true;
+                Bench.Get<RadioButton>(dialog, "Rad232Port").Checked = true;
+                Bench.Click(dialog, "BtnConnect_Click");
+                dialog.Close();
+            });
+            Assert.True(main.bln5BConnect);
+            Assert.Contains("Mode5B=1", Bench.ReadStartupFile("ConnectParam.ini"));
+            main.Close();
+        }
+
+        [Fact]
+        public void ParameterMenuOpensEachSeriesPanelAndRefusesWithoutConnection()
+        {
+            var moc05 = Bench.StartMain(3);
+            Bench.Click(moc05, "MnuSetParam_Click");
+            Assert.True(Bench.Get<GroupBox>(moc05.SPU1, "groupBox1").Visible);
+            moc05.SPU1.ClosePort();
+            var refused = Bench.Prompts(() => Bench.Click(moc05, "TolSetParam_Click"));
+            Assert.Equal(new[] { "Device not connected, retry after connection." }, refused);
+            moc05.Close();
+
+            var moc04 = Bench.StartMain(2);
+            Bench.Click(moc04, "MnuSetParam_Click");
+            Assert.True(Bench.Get<GroupBox>(moc04.sC10U1, "groupBox1").Visible);
+            moc04.Close();
+        }
+
+        [Fact]
+        public void ProgramGridIsEditedSavedAndOpenedAgain()
+        {
+            var main = Bench.StartMain(1);
+            var grid = main.GrdProject;
+            Bench.Click(main, "BtnNewProject_Click");
+            Bench.Click(main, "BtnAdd_Click");
+            Bench.Click(main, "BtnAdd_Click");
+            grid.CurrentCell = grid.Rows[1].Cells[2];
+            Bench.Click(main, "BtnInsert_Click");
+            Assert.Equal(3, grid.RowCount);
+            Bench.Click(main, "BtnDelete_Click");
+            Assert.Equal(2, grid.RowCount);
+            string[][] rows = { new[] { "X-Axis", "100", "100", "1000", "0", "1", "No", "0", "No" }, new[] { "Y-Axis", "-50", "100", "1000", "0", "2", "No", "0", "No" } };
+            for (int r = 0; r < 2; r++)
+                for (int c = 0; c < 9; c++) grid.Rows[r].Cells[c + 1].Value = rows[r][c];
+            Bench.Get<TextBox>(main, "TxtTotalCycle").Text = "2";
+
+            string path = Path.Combine(Path.GetTempPath(), "grid.prj");
+            File.Delete(path);
+            Bench.Modal<Form>(() => Bench.Click(main, "BtnSaveProject_Click"), dialog => ChooseFile(dialog, path));
+            Assert.StartsWith("Total cycle:2", File.ReadAllText(path));
+            Assert.Contains("Y-Axis;-50;100;1000;0;2;No;0;No", File.ReadAllText(path));
+
+            Bench.Click(main, "BtnNewProject_Click");
+            Assert.Equal(0, grid.RowCount);
+            Bench.Modal<Form>(() => Bench.Click(main, "BtnOpenProject_Click"), dialog => ChooseFile(dialog, path));
+            Assert.Equal(2, grid.RowCount);
+            Assert.Equal("2", Bench.Get<TextBox>(main, "TxtTotalCycle").Text);
+            for (int r = 0; r < 2; r++)
+                for (int c = 0; c < 9; c++) Assert.Equal(rows[r][c], grid.Rows[r].Cells[c + 1].Value.ToString());
+
+            Bench.Click(main, "BtnAdd_Click");
+            var asked = Bench.Prompts(() => Bench.Click(main, "BtnNewProject_Click"), DialogResult.No);
+            Assert.Equal(new[] { "The project isn't saved. Save it?" }, asked);
+            main.Close();
+        }
+
+        [Fact]
+        public void ProgramRunsOnTheCardAndItsCheckRefusesAnEmptyRow()
+        {
+            var main = Bench.StartMain(1);
+            var grid = main.GrdProject;
+            Bench.Click(main, "BtnNewProject_Click");
+            Bench.Click(main, "BtnAdd_Click");
+            var empty = Bench.Prompts(() => Bench.Click(main, "BtnRunProject_Click"));
+            Assert.NotEmpty(empty);
+
+            string[] row = { "Y-Axis", "40", "100", "1000", "0", "2", "No", "0", "No" };
+            for (int c = 0; c < 9; c++) grid.Rows[0].Cells[c + 1].Value = row[c];
+            Bench.Prompts(() => Bench.Click(main, "BtnRunProject_Click"));
+            Assert.Equal(80, Position5B(main, 1));                // from the initial position "Return to Zero", 2 x 40 um
+            main.Close();
+        }
+
+        [Fact]
+        public void LanguageMenuRelabelsAndIsSaved()
+        {
+            var main = Bench.StartMain(1);
+            Bench.Click(main, "MnuChinese_Click");
+            Assert.Equal(0, main.ShrLanguage);
+            Assert.Contains("Language=0", Bench.ReadStartupFile("ConnectParam.ini"));
+            Assert.Equal("手柄控制", Bench.Get<ToolStripMenuItem>(main, "MnuHandShank").Text);
+            Bench.Click(main, "MnuEnglish_Click");
+            Assert.Contains("Language=1", Bench.ReadStartupFile("ConnectParam.ini"));
+            Assert.Equal("Joystick", Bench.Get<ToolStripMenuItem>(main, "MnuHandShank").Text);
+            main.Close();
+        }
+    }
+}
