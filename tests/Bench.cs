@@ -61,8 +61,8 @@ namespace VALVANEX.Tests
         }
 
         /// <summary>
-        /// Runs action, which opens a modal form of type T: once T is shown, act runs on it (and
-        /// should close it). Message boxes are recorded and answered as Prompts does.
+        /// Runs action, which opens a modal form of type T: once a new T is shown, act runs on it
+        /// (and should close it). Message boxes are recorded and answered as Prompts does.
         /// </summary>
         public static List<string> Modal<T>(Action action, Action<T> act, DialogResult answer = DialogResult.OK) where T : Form
         {
@@ -71,6 +71,8 @@ namespace VALVANEX.Tests
             // message boxes of its own.
             var boxes = new Timer { Interval = 50 };
             var forms = new Timer { Interval = 50 };
+            var opened = new List<Form>();
+            foreach (Form form in Application.OpenForms) opened.Add(form);
             boxes.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms)
@@ -85,7 +87,7 @@ namespace VALVANEX.Tests
             {
                 foreach (Form form in Application.OpenForms)
                 {
-                    if (!(form is T) || !form.Visible || !form.Modal || form.GetType().Name == "MessageBoxForm") continue;
+                    if (!(form is T) || !form.Visible || !form.Modal || opened.Contains(form) || form.GetType().Name == "MessageBoxForm") continue;
                     forms.Stop();
                     act((T)form);
                     return;

@@ -208,5 +208,29 @@ namespace VALVANEX.Tests
             Assert.Equal("Joystick", Bench.Get<ToolStripMenuItem>(main, "MnuHandShank").Text);
             main.Close();
         }
+
+        [Fact]
+        public void Moc03ParameterFileIsExportedAndImportedIntoTheOpenDialog()
+        {
+            var main = Bench.StartMain(1);
+            string exported = Path.Combine(Path.GetTempPath(), "exported.ini");
+            File.Delete(exported);
+            Bench.Modal<Form>(() => Bench.Click(main, "MnuSaveParam_Click"), dialog => ChooseFile(dialog, exported));
+            string text = File.ReadAllText(exported);
+            Assert.Contains("[XAxis]", text);
+
+            string imported = Path.Combine(Path.GetTempPath(), "imported.ini");
+            File.WriteAllText(imported, System.Text.RegularExpressions.Regex.Replace(text, "(\\[ZAxis\\][^\\[]*?MaxSpeed=)\\d+", "${1}1234"));
+            string shown = null;
+            var prompts = Bench.Modal<Frm5BParam>(() => Bench.Click(main, "MnuSetParam_Click"), parameters =>
+            {
+                Bench.Modal<Form>(() => Bench.Click(main, "MnuLoadParam_Click"), dialog => ChooseFile(dialog, imported), DialogResult.Yes);
+                shown = Bench.Get<TextBox[,]>(parameters, "TxtParam")[2, 3].Text;
+                parameters.Close();
+            }, DialogResult.Yes);
+            Assert.Equal(1234, main.lng5BMaxSpeed[2]);
+            Assert.Equal("1234", shown);
+            main.Close();
+        }
     }
 }
