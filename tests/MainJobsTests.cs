@@ -83,6 +83,7 @@ namespace VALVANEX.Tests
             Bench.Click(main, "BtnInput_Click");
             Assert.Equal("0", Bench.Get<Label>(main, "LblInStatus").Text);
             Bench.Click(main, "BtnOutputHigh_Click");
+            Bench.Wait(300);                                          // the device's answer to the pulse ends
             Bench.Click(main, "BtnInput_Click");
             Assert.Equal("1", Bench.Get<Label>(main, "LblInStatus").Text);
             hotKey.Invoke(main, new object[] { Message.Create(main.Handle, 0x0312, (IntPtr)12, IntPtr.Zero) });
@@ -179,7 +180,7 @@ namespace VALVANEX.Tests
         }
 
         [Fact]
-        public void ProgramRunsOnTheCardAndItsCheckRefusesAnEmptyRow()
+        public void ProgramRunsOnTheCardWaitingForTheInputAndItsCheckRefusesAnEmptyRow()
         {
             var main = Bench.StartMain(1);
             var grid = main.GrdProject;
@@ -188,10 +189,11 @@ namespace VALVANEX.Tests
             var empty = Bench.Prompts(() => Bench.Click(main, "BtnRunProject_Click"));
             Assert.NotEmpty(empty);
 
-            string[] row = { "Y-Axis", "40", "100", "1000", "0", "2", "No", "0", "No" };
+            string[] row = { "Y-Axis", "40", "100", "1000", "0", "2", "Yes", "0", "Yes" };
             for (int c = 0; c < 9; c++) grid.Rows[0].Cells[c + 1].Value = row[c];
-            Bench.Prompts(() => Bench.Click(main, "BtnRunProject_Click"));
+            var paused = Bench.Prompts(() => Bench.Click(main, "BtnRunProject_Click"));
             Assert.Equal(80, Position5B(main, 1));                // from the initial position "Return to Zero", 2 x 40 um
+            Assert.Contains("The current move is paused, click OK to continue moving.", paused);
             main.Close();
         }
 
@@ -230,6 +232,54 @@ namespace VALVANEX.Tests
             }, DialogResult.Yes);
             Assert.Equal(1234, main.lng5BMaxSpeed[2]);
             Assert.Equal("1234", shown);
+            main.Close();
+        }
+
+        /// <summary>Fills a one-row program: cells 1 to 9 of the grid.</summary>
+        private static void OneRow(FrmMain main, params string[] cells)
+        {
+            Bench.Click(main, "BtnNewProject_Click");
+            Bench.Click(main, "BtnAdd_Click");
+            for (int c = 0; c < cells.Length; c++) main.GrdProject.Rows[0].Cells[c + 1].Value = cells[c];
+        }
+
+        [Fact]
+        public void ProgramRunsOnEachSerialSeriesFromZero()
+        {
+            var moc0102 = Bench.StartMain(0);
+            OneRow(moc0102, "X-Axis", "2", "0", "1", "0", "1", "No", "0", "No");
+            Bench.Prompts(() => Bench.Click(moc0102, "BtnRunProject_Click"));
+            Assert.Equal(2000, moc0102.sC3U1.GetCurrentStep(0));        // 2 mm at 1 um a step
+            moc0102.Close();
+
+            var moc04 = Bench.StartMain(2);
+            OneRow(moc04, "X-Axis", "10000", "5000", "100000", "0", "1", "No", "0", "No");
+            Bench.Prompts(() => Bench.Click(moc04, "BtnRunProject_Click"));
+            moc04.sC10U1.RefreshShow(0);
+            Assert.Equal(10600, moc04.sC10U1.GetRealTimePosition(0));   // zero is 600 nm from the limit
+            moc04.Close();
+
+            var moc05 = Bench.StartMain(3);
+            OneRow(moc05, "Y-Axis", "100000", "0", "1", "0", "1", "No", "0", "No");
+            var said = Bench.Prompts(() => Bench.Click(moc05, "BtnRunProject_Click"));
+            Assert.Equal(new[] { "Project running completed." }, said);
+            long position = 0;
+            moc05.SPU1.GetPosition(1, ref position);
+            Assert.Equal(100000, position);                              // from the centre
+            moc05.Close();
+        }
+
+        [Fact]
+        public void StopEndsAProgramRun()
+        {
+            var main = Bench.StartMain(0);
+            OneRow(main, "X-Axis", "50", "0", "1", "0", "1", "No", "0", "No");
+            var stop = new Timer { Interval = 1500 };
+            stop.Tick += (s, e) => { stop.Stop(); Bench.Click(main, "BtnStopProject_Click"); };
+            stop.Start();
+            Bench.Prompts(() => Bench.Click(main, "BtnRunProject_Click"));
+            Assert.InRange(main.sC3U1.GetCurrentStep(0), 1, 49999);
+            Assert.False(main.sC3U1.BusyStatus);
             main.Close();
         }
     }

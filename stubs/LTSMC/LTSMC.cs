@@ -24,6 +24,8 @@ namespace Leadshine.SMC.IDE.Motion
         private static readonly Axis[] Axes = NewAxes();
         private static readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
         private static readonly ushort[] Outputs = new ushort[32];
+        private static readonly DateTime[] OutputRose = new DateTime[32];
+        private static readonly TimeSpan AnswerTime = TimeSpan.FromMilliseconds(200);
         private static string ipAddress = "127.0.0.1";
         private static bool connected;
 
@@ -250,18 +252,19 @@ namespace Leadshine.SMC.IDE.Motion
             lock (Gate)
             {
                 if (!connected || bitno >= Outputs.Length) return NotConnected;
+                if (on_off != 0 && Outputs[bitno] == 0) OutputRose[bitno] = DateTime.UtcNow;
                 Outputs[bitno] = on_off;
                 return 0;
             }
         }
 
-        /// <summary>Input n is wired to output n: 1 (idle) while that output is high, 0 when it is low.</summary>
+        /// <summary>Input n answers output n: 0 while it is low and for 200 ms after it rose, else 1 (idle).</summary>
         public static short smc_read_inbit(ushort ConnectNo, ushort bitno)
         {
             lock (Gate)
             {
                 if (!connected || bitno >= Outputs.Length) return 1;
-                return (short)(Outputs[bitno] == 0 ? 0 : 1);
+                return (short)(Outputs[bitno] == 0 || DateTime.UtcNow - OutputRose[bitno] < AnswerTime ? 0 : 1);
             }
         }
 
