@@ -282,5 +282,53 @@ namespace VALVANEX.Tests
             Assert.False(main.sC3U1.BusyStatus);
             main.Close();
         }
+
+        [Fact]
+        public void ToolBarSwitchesPanelsAndResizeRecentresThem()
+        {
+            var main = Bench.StartMain(1);
+            var grid = Bench.Get<GroupBox>(main, "groupBox3");
+            var manual = Bench.Get<GroupBox>(main, "GrpOperat5B");
+            Bench.Click(main, "TolAutoRun_Click");
+            Assert.True(grid.Visible);
+            Assert.False(manual.Visible);
+            Bench.Click(main, "TolManual_Click");
+            Assert.True(manual.Visible);
+            Assert.False(grid.Visible);
+            main.Width += 200;
+            Bench.Wait(100);
+            Assert.Equal(main.Width / 2 - manual.Width / 2 - 10, manual.Left);
+            main.Close();
+        }
+
+        [Fact]
+        public void ConnectDialogConnectsTheSerialControllersAndMoc03OverRs485()
+        {
+            var main = Bench.StartMain(1);
+            var shown = new System.Collections.Generic.List<string>();
+            foreach (string series in new[] { "RadConnect34", "RadConnect10" })
+                Bench.Modal<FrmConnect>(() => Bench.Click(main, "MnuConnect_Click"), dialog =>
+                {
+                    Bench.Get<RadioButton>(dialog, series).Checked = true;
+                    Bench.Click(dialog, "BtnConnect_Click");
+                    shown.Add(Bench.Get<Label>(dialog, series == "RadConnect34" ? "Lbl232Port34" : "Lbl485Port10").Text);
+                    shown.Add((main.sC3U1.ConnectStatus ? "34 " : "") + (main.sC10U1.ConnectStatus ? "10" : ""));
+                    dialog.Close();
+                });
+            Assert.Equal(new[] { "Connected", "34 ", "Connected", "10" }, shown);
+            Assert.True(main.GrpOperat10.Visible);
+            Assert.Contains("SCType=2", Bench.ReadStartupFile("ConnectParam.ini"));
+
+            Bench.Modal<FrmConnect>(() => Bench.Click(main, "MnuConnect_Click"), dialog =>
+            {
+                Bench.Get<RadioButton>(dialog, "RadConnect5B").Checked = true;
+                Bench.Get<RadioButton>(dialog, "Rad485Port").Checked = true;
+                Bench.Click(dialog, "BtnConnect_Click");
+                dialog.Close();
+            });
+            Assert.True(main.bln5BConnect);
+            Assert.Contains("Mode5B=3", Bench.ReadStartupFile("ConnectParam.ini"));
+            main.Close();
+        }
     }
 }
