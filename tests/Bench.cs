@@ -117,9 +117,20 @@ namespace VALVANEX.Tests
             foreach (string name in new[] { "10SysParam.ini", "SPSysParam.ini", "34SysParam.ini" })
                 File.Copy(Path.Combine(Root, "001_VALVANEX", name), Path.Combine(Application.StartupPath, name), true);
             var main = new FrmMain();
+            Started.Add(main);
             main.Show();
             Wait(200);
             return main;
+        }
+
+        private static readonly List<FrmMain> Started = new List<FrmMain>();
+
+        /// <summary>Closes the main forms a test left open (it failed), so their ports are free again.</summary>
+        public static void CloseMains()
+        {
+            foreach (FrmMain main in Started)
+                if (main.Visible) main.Close();
+            Started.Clear();
         }
 
         /// <summary>Pumps messages for a while, so timers tick and moves go on.</summary>

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using Leadshine.SMC.IDE.Motion;
@@ -5,8 +6,13 @@ using Xunit;
 
 namespace VALVANEX.Tests
 {
-    public class FrmMainTests
+    public class FrmMainTests : IDisposable
     {
+        public void Dispose()
+        {
+            Bench.CloseMains();
+        }
+
         [Fact]
         public void StartsConnectedToTheMoc03Card()
         {

@@ -8,8 +8,13 @@ using Xunit;
 namespace VALVANEX.Tests
 {
     /// <summary>The jobs of FrmMain and FrmConnect, from the program's start, against the stand-ins.</summary>
-    public class MainJobsTests
+    public class MainJobsTests : IDisposable
     {
+        public void Dispose()
+        {
+            Bench.CloseMains();
+        }
+
         /// <summary>The MOC-03 axis's command position in its display unit (um).</summary>
         private static double Position5B(FrmMain main, ushort axis)
         {

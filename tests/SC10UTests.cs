@@ -4,8 +4,16 @@ using Xunit;
 
 namespace VALVANEX.Tests
 {
-    public class SC10UTests
+    public class SC10UTests : System.IDisposable
     {
+        /// <summary>The control a test connected; its port is closed after the test, passed or failed.</summary>
+        private SC10U opened;
+
+        public void Dispose()
+        {
+            if (opened != null) opened.ClosePort();
+        }
+
         /// <summary>10SysParam.ini with X and Y set up (2 nm a pulse, 0.2 mm travel) and the rest unused.</summary>
         private static string Param()
         {
@@ -17,12 +25,12 @@ namespace VALVANEX.Tests
             return text;
         }
 
-        private static SC10U Connected()
+        private SC10U Connected()
         {
             Bench.StartupFile("10SysParam.ini", Param());
             var sc10 = new SC10U { Language = 1 };
             sc10.ConnectPort(Bench.Port("485Port10"));
-            return sc10;
+            return opened = sc10;
         }
 
         /// <summary>Lets Timer10 refresh until the axis has stopped; returns its feedback position.</summary>
@@ -95,6 +103,7 @@ namespace VALVANEX.Tests
             var refused = Bench.Prompts(() => Bench.Click(sc10, "BtnFixIncrease_Click"));
             Assert.Equal(new[] { "The target location will be greater than the total travel, please modify!" }, refused);
 
+            Assert.Equal(1, sc10.SetRunSpeed(0, 20000));                // slow enough to stop on the way
             Bench.Click(sc10, "BtnFreeUp_Click");
             Bench.Wait(200);
             Bench.Click(sc10, "BtnStop_Click");

@@ -4,18 +4,26 @@ using Xunit;
 
 namespace VALVANEX.Tests
 {
-    public class SC3UTests
+    public class SC3UTests : System.IDisposable
     {
+        /// <summary>The control a test connected; its port is closed after the test, passed or failed.</summary>
+        private SC3U opened;
+
+        public void Dispose()
+        {
+            if (opened != null) opened.ClosePort();
+        }
+
         /// <summary>34SysParam.ini: X a translation stage in mm (1 um a step, 100 mm), Y a rotary stage in steps.</summary>
         private const string Param = "[XAxis]\nType=1\nUnit=0\nPulseEquivalent=0.001\nTravel=100\nPositiveTravel=0\nNegativeTravel=0\nZeroOffset=0\n" +
             "[YAxis]\nType=2\nUnit=2\nPulseEquivalent=0.01\nTravel=360\nPositiveTravel=0\nNegativeTravel=0\nZeroOffset=0\n";
 
-        private static SC3U Connected()
+        private SC3U Connected()
         {
             Bench.StartupFile("34SysParam.ini", Param);
             var sc3 = new SC3U { Language = 1 };
             sc3.ConnectPort(Bench.Port("232Port34"));
-            return sc3;
+            return opened = sc3;
         }
 
         /// <summary>Lets the control follow a manual move until it has stopped.</summary>

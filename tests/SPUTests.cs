@@ -4,8 +4,16 @@ using Xunit;
 
 namespace VALVANEX.Tests
 {
-    public class SPUTests
+    public class SPUTests : System.IDisposable
     {
+        /// <summary>The control a test connected; its port is closed after the test, passed or failed.</summary>
+        private SPU opened;
+
+        public void Dispose()
+        {
+            if (opened != null) opened.ClosePort();
+        }
+
         /// <summary>SPSysParam.ini with X and Y set up (50 nm a pulse, +-10 mm) and the rest unused.</summary>
         private static string Param()
         {
@@ -17,12 +25,12 @@ namespace VALVANEX.Tests
             return text;
         }
 
-        private static SPU Connected()
+        private SPU Connected()
         {
             Bench.StartupFile("SPSysParam.ini", Param());
             var spu = new SPU { Language = 1 };
             spu.ConnectPort(Bench.Port("485PortSP"));
-            return spu;
+            return opened = spu;
         }
 
         [Fact]
