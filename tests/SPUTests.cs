@@ -131,6 +131,7 @@ namespace VALVANEX.Tests
             Bench.Click(spu, "BtnLimitReturnZero_Click");
             Settle(spu, 0);
             Assert.Equal(0, Position(spu, 0));
+            spu.RefreshShow(0);
             Assert.Equal("0", Bench.Get<Label>(spu, "LblXFeedPosiManu").Text);
             spu.ClosePort();
         }
