@@ -143,15 +143,15 @@ namespace VALVANEX.Tests
             Assert.Equal(1, spu.GetType(1));
             Assert.Equal(20000000, spu.GetTotalTravel(1));
             Assert.Equal(1, spu.SetRunSpeed(1, spu.GetRunSpeed(1)));
-            Assert.Equal(1, spu.RunToPosition(1, -250000));
+            Assert.Equal(1, spu.RunToPosition(1, -5000000));
             Position(spu, 1);
             Assert.True(spu.GetMoveStatus(1));
             Settle(spu, 1);
-            Assert.Equal(-250000, Position(spu, 1));
+            Assert.Equal(-5000000, Position(spu, 1));
             Assert.Equal(1, spu.RunToZero(1));
             Bench.Wait(50);
             Assert.Equal(1, spu.StopRun(1));
-            Assert.InRange(Position(spu, 1), -249999, -1);
+            Assert.InRange(Position(spu, 1), -4999999, -1);
             spu.RunToZero(1);
             Settle(spu, 1);
             spu.ClosePort();
