@@ -160,8 +160,8 @@ namespace VALVANEX
 
         private void TmrRefresh_Tick(object sender, EventArgs e)
         {
-            for (short i = 0; i < 6; i++)
-                if (LblPosition[i].Visible) LblPosition[i].Text = Position(i);
+            for (int k = 0; k < CboAxis.Items.Count; k++)
+                LblPosition[shrAxis[k]].Text = Position(shrAxis[k]);
         }
 
         /// <summary>Restarts the refresh timer of the series that MnuHandShank_Click stopped.</summary>
