@@ -92,9 +92,11 @@ namespace VALVANEX.Tests
             Bench.Click(sc3, "BtnFixIncrease_Click");
             Settle(sc3);
             Assert.Equal(3000, sc3.GetCurrentStep(0));
+            Assert.Equal("3", Bench.Get<Label[]>(sc3, "LblPosition")[0].Text);   // read again at rest
             Bench.Click(sc3, "BtnFixDecrease_Click");
             Settle(sc3);
             Assert.Equal(2500, sc3.GetCurrentStep(0));
+            Assert.Equal("2.5", Bench.Get<Label[]>(sc3, "LblPosition")[0].Text);
             Bench.Get<TextBox>(sc3, "TxtFixValue").Text = "200";
             var refused = Bench.Prompts(() => Bench.Click(sc3, "BtnFixIncrease_Click"));
             Assert.Equal(new[] { "The target position is outside the travel, please modify!" }, refused);

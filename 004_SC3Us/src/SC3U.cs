@@ -416,7 +416,7 @@ namespace SC3Us
             LblFixValueUnit.Text = LblRunToValueUnit.Text = UnitText(ShrUnit[ShrCurrentAxis]);
         }
 
-        /// <summary>Follows the manual moves: position and speed of each moving axis, until it rests.</summary>
+        /// <summary>Follows the manual moves: position and speed of each moving axis, until it rests; the position is read again at rest.</summary>
         private void TmrRefresh_Tick(object sender, EventArgs e)
         {
             if (BlnBusy) return;
@@ -427,6 +427,7 @@ namespace SC3Us
                 RefreshCurrentPosition(i);
                 byte[] reply = Exchange(i, new byte[] { 0x04, 0x00, 0x45, 0x00, 0x01 }, 7);
                 BlnMoving[i] = reply == null || reply[3] != 0 || reply[4] != 0;
+                if (!BlnMoving[i]) RefreshCurrentPosition(i);
                 moving |= BlnMoving[i];
             }
             if (!moving) TmrRefresh.Stop();
