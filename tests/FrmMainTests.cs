@@ -84,6 +84,27 @@ namespace VALVANEX.Tests
         }
 
         [Fact]
+        public void ParameterDialogIsDisposedOnceClosedTenTimesOver()
+        {
+            var main = Bench.StartMain(1);
+            var closed = new System.Collections.Generic.List<Frm5BParam>();
+            for (int i = 0; i < 10; i++)
+                Bench.Modal<Frm5BParam>(() => Bench.Click(main, "TolSetParam_Click"), dialog =>
+                {
+                    closed.Add(dialog);
+                    if (closed.Count % 2 == 0) Bench.Click(dialog, "BtnOk_Click");
+                    else dialog.Close();
+                });
+            Bench.Wait(100);
+            // Disposed on the main form's thread: no finalizer lays out a closed dialog later.
+            Assert.All(closed, dialog => Assert.True(dialog.IsDisposed));
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Equal(0.1, main.dbl5BPulseEquivalent[0]);
+            main.Close();
+        }
+
+        [Fact]
         public void JoystickDialogListsTheAxesAndJogsTheChosenOne()
         {
             var main = Bench.StartMain(1);

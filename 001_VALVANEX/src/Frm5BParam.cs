@@ -31,9 +31,16 @@ namespace VALVANEX
             frmMain.frm5BParamShow = true;
         }
 
+        /// <summary>
+        /// Each open makes a new dialog, so the closed one is disposed on the main form's thread once
+        /// ShowDialog has let its window go. Left to the finalizer, Mono's Form.Dispose lays this dialog
+        /// out again (it owns the message boxes it showed) with fonts already finalized, and the
+        /// program ends.
+        /// </summary>
         private void Frm5BParam_FormClosing(object sender, FormClosingEventArgs e)
         {
             frmMain.frm5BParamShow = false;
+            HandleDestroyed += delegate { frmMain.BeginInvoke(new MethodInvoker(Dispose)); };
         }
 
         /// <summary>Fills the editors from FrmMain's 5B arrays.</summary>
