@@ -307,6 +307,28 @@ namespace VALVANEX.Tests
         }
 
         [Fact]
+        public void SerialToolBarBringsBackTheOperationPanelAndRefusesOnlyWhileAnAxisMoves()
+        {
+            foreach (int series in new[] { 2, 3 })
+            {
+                var main = Bench.StartMain(series);
+                Control control = series == 2 ? (Control)main.sC10U1 : main.SPU1;
+                Bench.Click(main, "MnuSetParam_Click");
+                Assert.Empty(Bench.Prompts(() => Bench.Click(main, "TolManual_Click")));   // Z to T2 are not connected
+                Assert.False(Bench.Get<GroupBox>(control, "groupBox1").Visible);
+                Assert.Empty(Bench.Prompts(() => Bench.Click(main, "TolAutoRun_Click")));
+                if (series == 2)
+                {
+                    main.sC10U1.RunToPulseSetPosition(0, 1000000);
+                    Bench.Wait(400);
+                    Assert.Equal(new[] { "Communication is busy, just a moment, please." }, Bench.Prompts(() => Bench.Click(main, "TolManual_Click")));
+                    main.sC10U1.StopRun(0);
+                }
+                main.Close();
+            }
+        }
+
+        [Fact]
         public void ConnectDialogConnectsTheSerialControllersAndMoc03OverRs485()
         {
             var main = Bench.StartMain(1);

@@ -735,8 +735,8 @@ namespace VALVANEX
                 for (Int16 i = 0; i < 6; ++i)
                 {
                     // For 10S, any axis reporting movement blocks the switch, but only while the
-                    // controller is connected.
-                    if (sC10U1.ConnectStatus && sC10U1.GetMoveStatus(i))
+                    // controller and that axis are connected.
+                    if (sC10U1.ConnectStatus && sC10U1.GetAxisConnectStatus(i) && sC10U1.GetMoveStatus(i))
                     {
                         if (ShrLanguage == 0)
                         {
@@ -789,10 +789,12 @@ namespace VALVANEX
             }
             else if (ShrSCType == 2)////10S
             {
+                sC10U1.DisplayOperationInterface();
                 GrpOperat10.Visible = true;
             }
             else////SP
             {
+                SPU1.DisplayOperationInterface();
                 GrpOperatSP.Visible = true;
             }
 
@@ -862,7 +864,7 @@ namespace VALVANEX
             {
                 for (Int16 i = 0; i < 6; ++i)
                 {
-                    if (sC10U1.ConnectStatus && sC10U1.GetMoveStatus(i))
+                    if (sC10U1.ConnectStatus && sC10U1.GetAxisConnectStatus(i) && sC10U1.GetMoveStatus(i))
                     {
                         if (ShrLanguage == 0)
                         {

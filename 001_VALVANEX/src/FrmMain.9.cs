@@ -513,7 +513,7 @@ namespace VALVANEX
 
                 for (i = 0; i < 6; i++)
                 {
-                    if (sC10U1.GetMoveStatus(i))
+                    if (sC10U1.GetAxisConnectStatus(i) && sC10U1.GetMoveStatus(i))
                     {
                         if (ShrLanguage == 0)
                         {
@@ -573,7 +573,7 @@ namespace VALVANEX
 
                 for (i = 0; i < 6; i++)
                 {
-                    if (SPU1.GetMoveStatus(i))
+                    if (SPU1.GetAxisConnectStatus(i) && SPU1.GetMoveStatus(i))
                     {
                         if (ShrLanguage == 0)
                         {

@@ -694,9 +694,9 @@ namespace SC10Us
 							TxtPulseEquivalent[i].Focus();
 							return;
 						}
-						// IsNumber accepts decimals and signs, but Convert.ToInt64 throws on text
-						// like "1.5", which ends in the general error box. The number fields
-						// therefore accept positive whole numbers only.
+						// IsNumber accepts decimals and signs. The pulse equivalent and the speeds are kept
+						// as double or float and read with Convert.ToDouble, so they take "1.5"; the offset
+						// and the total travel are whole numbers (Convert.ToInt64).
 						if (Convert.ToDouble(TxtPulseEquivalent[i].Text) <= 0)
 						{
 							if (ShrLanguage == 0)
