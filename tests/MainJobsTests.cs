@@ -60,12 +60,26 @@ namespace VALVANEX.Tests
             stop.Tick += (s, e) => { stop.Stop(); Bench.Click(main, "BtnStop_Click"); };
             stop.Start();
             Bench.Click(main, "BtnFreeIncrease_Click");
+            Bench.Wait(300);                                      // the card decelerates to rest
             double stopped = Position5B(main, 1);
             Assert.InRange(stopped, 301, 24999);
 
             Bench.Get<NumericUpDown>(main, "NudYAddOrSubValue").Value = 10;
             Bench.Click(main, "BtnFixAdd_Click");                 // a fixed step after a free move starts where the axis is
             Assert.Equal(stopped + 10, Position5B(main, 1));
+
+            Select5BAxis(main, "ChkXAxis");                        // X has the grating ruler
+            Bench.Get<NumericUpDown>(main, "NudXRunToValue").Value = 300;
+            Bench.Click(main, "BtnRun_Click");
+            double found = 0;
+            var stopRun = new Timer { Interval = 1000 };
+            stopRun.Tick += (s, e) => { stopRun.Stop(); found = Position5B(main, 0); Bench.Click(main, "BtnStop_Click"); };
+            stopRun.Start();
+            Bench.Get<NumericUpDown>(main, "NudXRunToValue").Value = 12000;
+            Bench.Click(main, "BtnRun_Click");
+            Bench.Wait(500);
+            Assert.InRange(Position5B(main, 0), found, found + main.lng5BMaxSpeed[0] * 0.1 / 2 + 50);   // one deceleration on
+            Select5BAxis(main, "ChkYAxis");
 
             Bench.Click(main, "BtnLimitReturnZero_Click");
             for (int i = 0; i < 100 && LTSMC.smc_check_done(main._ConnectNo, 1) == 0; i++) Bench.Wait(100);

@@ -8,7 +8,8 @@ namespace Leadshine.SMC.IDE.Motion
     /// <summary>
     /// Stand-in for the MOC-03 motion card and the vendor's wrapper around its native library: only
     /// the functions VALVANEX calls, with the signatures its calls force. It simulates one card in
-    /// this process: six axes that move at the profile's speed over time between two limit
+    /// this process: six axes that move at the profile's speed over time (a decelerating stop slows
+    /// them to rest over the deceleration time) between two limit
     /// switches (EL- and EL+, 150000 pulses either side of where the axis starts), homing to an end
     /// switch, digital outputs wired back to the inputs of the same number (a loopback plug: input n
     /// reads 1, idle, while output n is high), a file store that starts with the parameter file
@@ -44,6 +45,7 @@ namespace Leadshine.SMC.IDE.Motion
         {
             public double Place, Target, Speed, CommandOrigin, EncoderOrigin;
             public double MinSpeed = 100, MaxSpeed = 10000, HomeSpeed = 10000, HomeOffset;
+            public double DecTime = 0.1, Deceleration;          // s to rest in a decelerating stop; pulses/s² while it runs
             public ushort HomeDirection, HomeOffsetMode, HomeResult;
             public bool Homing;
             public DateTime Last = DateTime.UtcNow;
@@ -52,18 +54,23 @@ namespace Leadshine.SMC.IDE.Motion
             public void Update()
             {
                 DateTime now = DateTime.UtcNow;
-                double step = Speed * (now - Last).TotalSeconds;
+                double seconds = (now - Last).TotalSeconds;
                 Last = now;
                 if (Speed == 0) return;
+                double slower = Math.Max(0, Speed - Deceleration * seconds);
+                double step = (Speed + slower) / 2 * seconds;
                 double goal = Math.Max(-HalfTravel, Math.Min(HalfTravel, Target));
-                if (Math.Abs(goal - Place) <= step)
+                if (Math.Abs(goal - Place) <= step || slower == 0)
                 {
                     Place = goal;
-                    Speed = 0;
+                    Speed = Deceleration = 0;
                     if (Homing) FinishHoming();
                 }
                 else
+                {
                     Place += goal > Place ? step : -step;
+                    Speed = slower;
+                }
             }
 
             private void FinishHoming()
@@ -136,11 +143,11 @@ namespace Leadshine.SMC.IDE.Motion
         public static short smc_set_equiv(ushort ConnectNo, ushort axis, double equiv) { return OnAxis(axis, a => { }); }
         public static short smc_set_el_home(ushort ConnectNo, ushort axis, ushort mode) { return OnAxis(axis, a => { }); }
         public static short smc_set_s_profile(ushort ConnectNo, ushort axis, ushort s_mode, double s_para) { return OnAxis(axis, a => { }); }
-        public static short smc_set_dec_stop_time(ushort ConnectNo, ushort axis, double time) { return OnAxis(axis, a => { }); }
+        public static short smc_set_dec_stop_time(ushort ConnectNo, ushort axis, double time) { return OnAxis(axis, a => a.DecTime = time); }
 
         public static short smc_set_profile_unit(ushort ConnectNo, ushort axis, double Min_Vel, double Max_Vel, double Tacc, double Tdec, double Stop_Vel)
         {
-            return OnAxis(axis, a => { a.MinSpeed = Min_Vel; a.MaxSpeed = Math.Abs(Max_Vel); });
+            return OnAxis(axis, a => { a.MinSpeed = Min_Vel; a.MaxSpeed = Math.Abs(Max_Vel); a.DecTime = Tdec; });
         }
 
         /// <summary>posi_mode 0 moves by dist, 1 moves to dist (command units).</summary>
@@ -150,6 +157,7 @@ namespace Leadshine.SMC.IDE.Motion
             {
                 a.Target = posi_mode == 0 ? a.Place + dist : a.CommandOrigin + dist;
                 a.Speed = a.MaxSpeed;
+                a.Deceleration = 0;
                 a.Homing = false;
             });
         }
@@ -162,9 +170,25 @@ namespace Leadshine.SMC.IDE.Motion
             return done;
         }
 
+        /// <summary>
+        /// stop_mode 0 stops at once; 1 decelerates from the present speed to rest over the deceleration
+        /// time, short of the target, and the axis reads as moving until then.
+        /// </summary>
         public static short smc_stop(ushort ConnectNo, ushort axis, ushort stop_mode)
         {
-            return OnAxis(axis, a => { a.Target = a.Place; a.Speed = 0; a.Homing = false; });
+            return OnAxis(axis, a =>
+            {
+                a.Homing = false;
+                if (stop_mode == 0 || a.Speed == 0 || a.DecTime <= 0)
+                {
+                    a.Target = a.Place;
+                    a.Speed = a.Deceleration = 0;
+                    return;
+                }
+                double left = Math.Max(-HalfTravel, Math.Min(HalfTravel, a.Target)) - a.Place;
+                a.Deceleration = a.Speed / a.DecTime;
+                a.Target = a.Place + Math.Sign(left) * Math.Min(Math.Abs(left), a.Speed * a.DecTime / 2);
+            });
         }
 
         public static short smc_read_current_speed_unit(ushort ConnectNo, ushort axis, ref double current_speed)
@@ -233,6 +257,7 @@ namespace Leadshine.SMC.IDE.Motion
             {
                 a.Target = a.HomeDirection == 0 ? -HalfTravel : HalfTravel;
                 a.Speed = a.HomeSpeed;
+                a.Deceleration = 0;
                 a.Homing = true;
                 a.HomeResult = 0;
             });
