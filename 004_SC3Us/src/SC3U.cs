@@ -254,16 +254,23 @@ namespace SC3Us
             while (!BlnStop && SCPort.IsOpen)
             {
                 Application.DoEvents();
-                RefreshCurrentPosition(axis);
-                byte[] reply = Exchange(axis, new byte[] { 0x04, 0x00, 0x45, 0x00, 0x01 }, 7);
-                if (reply != null && reply[3] == 0 && reply[4] == 0)
-                {
-                    RefreshCurrentPosition(axis);
-                    return (short)(BlnStop ? -1 : 1);
-                }
+                if (!PollMoving(axis)) return (short)(BlnStop ? -1 : 1);
                 System.Threading.Thread.Sleep(20);
             }
             return -1;
+        }
+
+        /// <summary>
+        /// Reads the position, then the speed; true while the axis moves or does not answer. At rest
+        /// the position is read again, so the one kept is where the axis stopped.
+        /// </summary>
+        private bool PollMoving(short axis)
+        {
+            RefreshCurrentPosition(axis);
+            byte[] reply = Exchange(axis, new byte[] { 0x04, 0x00, 0x45, 0x00, 0x01 }, 7);
+            if (reply == null || reply[3] != 0 || reply[4] != 0) return true;
+            RefreshCurrentPosition(axis);
+            return false;
         }
 
         private void WriteRegister(short axis, ushort register, ushort value)
@@ -416,7 +423,7 @@ namespace SC3Us
             LblFixValueUnit.Text = LblRunToValueUnit.Text = UnitText(ShrUnit[ShrCurrentAxis]);
         }
 
-        /// <summary>Follows the manual moves: position and speed of each moving axis, until it rests; the position is read again at rest.</summary>
+        /// <summary>Follows the manual moves: position and speed of each moving axis, until it rests.</summary>
         private void TmrRefresh_Tick(object sender, EventArgs e)
         {
             if (BlnBusy) return;
@@ -424,10 +431,7 @@ namespace SC3Us
             for (short i = 0; i < 6; i++)
             {
                 if (!BlnMoving[i]) continue;
-                RefreshCurrentPosition(i);
-                byte[] reply = Exchange(i, new byte[] { 0x04, 0x00, 0x45, 0x00, 0x01 }, 7);
-                BlnMoving[i] = reply == null || reply[3] != 0 || reply[4] != 0;
-                if (!BlnMoving[i]) RefreshCurrentPosition(i);
+                BlnMoving[i] = PollMoving(i);
                 moving |= BlnMoving[i];
             }
             if (!moving) TmrRefresh.Stop();

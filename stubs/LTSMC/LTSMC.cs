@@ -50,6 +50,9 @@ namespace Leadshine.SMC.IDE.Motion
             public bool Homing;
             public DateTime Last = DateTime.UtcNow;
 
+            /// <summary>Where the move under way ends: its target, or the end switch before it.</summary>
+            public double Goal { get { return Math.Max(-HalfTravel, Math.Min(HalfTravel, Target)); } }
+
             /// <summary>Brings the axis to where its move has taken it by now.</summary>
             public void Update()
             {
@@ -59,7 +62,7 @@ namespace Leadshine.SMC.IDE.Motion
                 if (Speed == 0) return;
                 double slower = Math.Max(0, Speed - Deceleration * seconds);
                 double step = (Speed + slower) / 2 * seconds;
-                double goal = Math.Max(-HalfTravel, Math.Min(HalfTravel, Target));
+                double goal = Goal;
                 if (Math.Abs(goal - Place) <= step || slower == 0)
                 {
                     Place = goal;
@@ -185,7 +188,7 @@ namespace Leadshine.SMC.IDE.Motion
                     a.Speed = a.Deceleration = 0;
                     return;
                 }
-                double left = Math.Max(-HalfTravel, Math.Min(HalfTravel, a.Target)) - a.Place;
+                double left = a.Goal - a.Place;
                 a.Deceleration = a.Speed / a.DecTime;
                 a.Target = a.Place + Math.Sign(left) * Math.Min(Math.Abs(left), a.Speed * a.DecTime / 2);
             });
