@@ -78,7 +78,11 @@ namespace VALVANEX.Tests
             Bench.Get<NumericUpDown>(main, "NudXRunToValue").Value = 12000;
             Bench.Click(main, "BtnRun_Click");
             Bench.Wait(500);
-            Assert.InRange(Position5B(main, 0), found, found + main.lng5BMaxSpeed[0] * 0.1 / 2 + 50);   // one deceleration on
+            double rest = Position5B(main, 0);
+            Assert.InRange(rest, found, found + main.lng5BMaxSpeed[0] * 0.1 / 2 + 50);   // one deceleration on
+            Bench.Get<NumericUpDown>(main, "NudXAddOrSubValue").Value = 100;
+            Bench.Click(main, "BtnFixAdd_Click");                 // a fixed step after a Stop starts where the axis rests
+            Assert.Equal(rest + 100, Position5B(main, 0));
             Select5BAxis(main, "ChkYAxis");
 
             Bench.Click(main, "BtnLimitReturnZero_Click");
@@ -220,13 +224,17 @@ namespace VALVANEX.Tests
         public void LanguageMenuRelabelsAndIsSaved()
         {
             var main = Bench.StartMain(1);
+            var grid = Bench.Get<GroupBox>(main, "groupBox3");
+            Action placedAsOnResize = () => Assert.Equal(new System.Drawing.Point(main.Width / 2 - grid.Width / 2 - 10, main.Height / 2 - grid.Height / 2), grid.Location);
             Bench.Click(main, "MnuChinese_Click");
+            placedAsOnResize();
             Assert.Equal(0, main.ShrLanguage);
             Assert.Contains("Language=0", Bench.ReadStartupFile("ConnectParam.ini"));
             Assert.Equal("手柄控制", Bench.Get<ToolStripMenuItem>(main, "MnuHandShank").Text);
             Bench.Click(main, "MnuEnglish_Click");
             Assert.Contains("Language=1", Bench.ReadStartupFile("ConnectParam.ini"));
             Assert.Equal("Joystick", Bench.Get<ToolStripMenuItem>(main, "MnuHandShank").Text);
+            placedAsOnResize();
             main.Close();
         }
 

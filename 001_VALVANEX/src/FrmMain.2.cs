@@ -493,8 +493,11 @@ namespace VALVANEX
                 if ((int5BAxisType[i] != 0) && (ChkAxis[i].Checked == true))    //轴已选择
                 {
                     // The stop is sent before the position is read, so lng5BDesiredPos is replaced
-                    // with the position at stop time rather than keeping the previous target.
+                    // with the position at stop time rather than keeping the previous target. The
+                    // axis is still decelerating then, so, as after a free move, the next fixed move
+                    // seeds its target again from where the axis rests.
                     Leadshine.SMC.IDE.Motion.LTSMC.smc_stop(_ConnectNo, i, 1);      //1 表示减速停止, 0 表示立即停止
+                    bln5BFirstUseDesiredPos[i] = true;
                     // Only the value 1 takes the encoder path. Any other value reads the command
                     // position instead.
                     if (shr5BGratingRuler[i] == 1)          //带有光栅尺

@@ -11,8 +11,10 @@ namespace VALVANEX
         private void ChangeLanguage()
         {
             // The shared control settings for the chosen language are applied before the
-            // form-specific texts below.
+            // form-specific texts below. The new font rescales the form and its groups, so the
+            // groups are placed again for the form's present size.
             MainClass.GetControl(this, ShrLanguage);     //控件设置(MainClass.cs)
+            FrmMain_Resize(this, EventArgs.Empty);
 
             // A value of 0 selects Chinese. Any other value falls through to English.
             if (ShrLanguage == 0)
