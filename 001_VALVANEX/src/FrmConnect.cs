@@ -144,7 +144,7 @@ namespace VALVANEX
             //选择控制器
             if (RadConnect34.Checked == true)
             {
-                if (!frmMain.IsNumber(Cbo232Port34.Text.Substring(3)))
+                if (Cbo232Port34.Text.Length <= 3 || !frmMain.IsNumber(Cbo232Port34.Text.Substring(3)))
                 {
                     if (frmMain.ShrLanguage == 0)
                     {
@@ -181,6 +181,7 @@ namespace VALVANEX
                 frmMain.ShrSCType = 0;
                 frmMain.Timer5B.Stop();
                 frmMain.Timer10.Stop();
+                frmMain.TimerSP.Stop();
                 // Substring(3) turns "COM4" into "4", so the driver receives the bare port number.
                 frmMain.sC3U1.ConnectPort(Convert.ToInt16(Cbo232Port34.Text.Substring(3)));
                 // Item n of each port list reads "COM" + (n + 1), so SelectedIndex + 1 equals the
@@ -205,6 +206,7 @@ namespace VALVANEX
                 frmMain.Grp34.Visible = true; //绑定34系列显示内容
                 frmMain.Grp5B.Visible = false;
                 frmMain.Grp10.Visible = false;
+                frmMain.GrpSP.Visible = false;
                 // The operation panel is switched on only while groupBox3 on the main window is
                 // hidden.
                 if (frmMain.groupBox3.Visible == false)
@@ -233,7 +235,7 @@ namespace VALVANEX
                 // Both port boxes are checked whatever link is chosen, and both numbers are passed
                 // to Connect5BController. A network connection therefore still needs two valid
                 // port selections.
-                if (!frmMain.IsNumber(Cbo232Port.Text.Substring(3)))
+                if (Cbo232Port.Text.Length <= 3 || !frmMain.IsNumber(Cbo232Port.Text.Substring(3)))
                 {
                     if (frmMain.ShrLanguage == 0)
                     {
@@ -260,7 +262,7 @@ namespace VALVANEX
                     return;
                 }
 
-                if (!frmMain.IsNumber(Cbo485Port.Text.Substring(3)))
+                if (Cbo485Port.Text.Length <= 3 || !frmMain.IsNumber(Cbo485Port.Text.Substring(3)))
                 {
                     if (frmMain.ShrLanguage == 0)
                     {
@@ -310,6 +312,7 @@ namespace VALVANEX
                 frmMain.ShrSCType = 1;
                 frmMain.Timer34.Stop();
                 frmMain.Timer10.Stop();
+                frmMain.TimerSP.Stop();
                 frmMain.Connect5BController(i, Convert.ToInt16(Cbo232Port.Text.Substring(3)), Convert.ToInt16(Cbo485Port.Text.Substring(3)));
                 if (frmMain.bln5BConnect == true)
                 {
@@ -324,6 +327,7 @@ namespace VALVANEX
                 frmMain.Grp34.Visible = false;
                 frmMain.Grp5B.Visible = true;
                 frmMain.Grp10.Visible = false;
+                frmMain.GrpSP.Visible = false;
                 frmMain.GrpOperatSP.Visible = false;
                 frmMain.GrpOperat34.Visible = false;
                 frmMain.GrpOperat10.Visible = false;
@@ -349,7 +353,7 @@ namespace VALVANEX
             }
             else if (RadConnect10.Checked == true)
             {
-                if (!frmMain.IsNumber(Cbo485Port10.Text.Substring(3)))
+                if (Cbo485Port10.Text.Length <= 3 || !frmMain.IsNumber(Cbo485Port10.Text.Substring(3)))
                 {
                     if (frmMain.ShrLanguage == 0)
                     {
@@ -380,12 +384,14 @@ namespace VALVANEX
                 frmMain.ShrSCType = 2;
                 frmMain.Timer34.Stop();
                 frmMain.Timer5B.Stop();
+                frmMain.TimerSP.Stop();
                 frmMain.sC10U1.ConnectPort(Convert.ToInt16(Cbo485Port10.Text.Substring(3)));
                 frmMain.shr485Port10 = Convert.ToInt16(Cbo485Port10.SelectedIndex + 1);
                 frmMain.Timer10.Start();
                 frmMain.Grp34.Visible = false;
                 frmMain.Grp5B.Visible = false;
                 frmMain.Grp10.Visible = true;
+                frmMain.GrpSP.Visible = false;
                 frmMain.GrpOperatSP.Visible = false;
                 if (frmMain.groupBox3.Visible == false)
                 {
@@ -407,7 +413,7 @@ namespace VALVANEX
             }
             else
             {
-                if (!frmMain.IsNumber(Cbo485PortSP.Text.Substring(3)))
+                if (Cbo485PortSP.Text.Length <= 3 || !frmMain.IsNumber(Cbo485PortSP.Text.Substring(3)))
                 {
                     if (frmMain.ShrLanguage == 0)
                     {
@@ -871,12 +877,13 @@ namespace VALVANEX
             // second click could otherwise start another set-address call during the wait.
             BtnSetIP.Enabled = false;
             ASCIIEncoding AsciiEncoding = new ASCIIEncoding();
-            arrbytAddress = AsciiEncoding.GetBytes(TxtIPAddress.Text);
+            arrbytAddress = AsciiEncoding.GetBytes(TxtIPAddress.Text + "\0");
             //设置IP
             Leadshine.SMC.IDE.Motion.LTSMC.smc_set_ipaddr(frmMain._ConnectNo, arrbytAddress);
             //等待运动控制器重新上电，延时1000ms
             DelayWait(1000);
             //读取运动控制器的IP
+            arrbytAddress = new byte[16];
             Leadshine.SMC.IDE.Motion.LTSMC.smc_get_ipaddr(frmMain._ConnectNo, arrbytAddress);
             // The address is read back from the controller, so the label and the settings file
             // show what the controller reports, not what was typed.
