@@ -328,9 +328,8 @@ namespace VALVANEX
 
                 System.IO.FileInfo fi = new System.IO.FileInfo(str5BFilePath);
                 // Axis parameters load only when connected, in administrator mode, and when the
-                // parameter file is longer than 1000 bytes. FileInfo.Length throws if the file
-                // does not exist.
-                if (bln5BConnect == true && BlnAdmi == true && fi.Length > 1000)
+                // parameter file exists and is longer than 1000 bytes.
+                if (bln5BConnect == true && BlnAdmi == true && fi.Exists && fi.Length > 1000)
                 {
                     Load5BParam();
                 }
@@ -662,9 +661,8 @@ namespace VALVANEX
                     shrFirstMoveFlag[i] = 1;
 
                     tNud = NudAddOrSubValue[i];
-                    // The step size is taken from the control's text, not its Value, so it follows
-                    // what is typed; text that is not a whole number throws here.
-                    lngMove[i] = Convert.ToInt64(tNud.Text);
+                    // The step size is the control's Value, rounded to a whole number.
+                    lngMove[i] = Convert.ToInt64(NudAddOrSubValue[i].Value);
                 }
             }
 
@@ -705,7 +703,7 @@ namespace VALVANEX
                     shrFirstMoveFlag[i] = 1;
 
                     tNud = NudAddOrSubValue[i];
-                    lngMove[i] = Convert.ToInt64(tNud.Text);
+                    lngMove[i] = Convert.ToInt64(NudAddOrSubValue[i].Value);
                 }
             }
 
