@@ -240,9 +240,8 @@ namespace VALVANEX
                 {
                     array[(int)iTempNumber] = 1;
                     NumericUpDown numericUpDown = this.NudAddOrSubValue[(int)iTempNumber];
-                    // The box's Text is parsed, not its Value. Empty text, or text that is not a
-                    // whole number such as 1.5, throws FormatException.
-                    array2[(int)iTempNumber] = Convert.ToInt64(numericUpDown.Text);
+                    // The box's Value is used, not its Text, and is rounded to a whole number.
+                    array2[(int)iTempNumber] = Convert.ToInt64(numericUpDown.Value);
                 }
             }
             this.FixValueChange(array, array2, 1, this.lng5BInitialSpeed, this.lng5BMaxSpeed);
@@ -271,8 +270,8 @@ namespace VALVANEX
                 {
                     array[(int)iTempNumber] = 1;
                     NumericUpDown numericUpDown = this.NudAddOrSubValue[(int)iTempNumber];
-                    // Same parse rule as in BtnFixAdd_Click.
-                    array2[(int)iTempNumber] = Convert.ToInt64(numericUpDown.Text);
+                    // Same value rule as in BtnFixAdd_Click.
+                    array2[(int)iTempNumber] = Convert.ToInt64(numericUpDown.Value);
                 }
             }
             this.FixValueChange(array, array2, -1, this.lng5BInitialSpeed, this.lng5BMaxSpeed);
