@@ -384,9 +384,9 @@ namespace VALVANEX
             {
                 // Columns 1 to 6 must all be filled in. The first blank row is remembered as
                 // iIndex (1-based) and its numeric checks are skipped.
-                if (GrdProject.Rows[us].Cells[1].Value.ToString() == "" || GrdProject.Rows[us].Cells[2].Value.ToString() == ""
-                    || GrdProject.Rows[us].Cells[3].Value.ToString() == "" || GrdProject.Rows[us].Cells[4].Value.ToString() == ""
-                    || GrdProject.Rows[us].Cells[5].Value.ToString() == "" || GrdProject.Rows[us].Cells[6].Value.ToString() == "")
+                if (Convert.ToString(GrdProject.Rows[us].Cells[1].Value) == "" || Convert.ToString(GrdProject.Rows[us].Cells[2].Value) == ""
+                    || Convert.ToString(GrdProject.Rows[us].Cells[3].Value) == "" || Convert.ToString(GrdProject.Rows[us].Cells[4].Value) == ""
+                    || Convert.ToString(GrdProject.Rows[us].Cells[5].Value) == "" || Convert.ToString(GrdProject.Rows[us].Cells[6].Value) == "")
                 {
                     //获取信息为空的行
                     if (iIndex == -1)
