@@ -580,8 +580,8 @@ namespace VALVANEX
                             break;
                     }
 
-                    // Convert throws if a key is missing or not a number. The empty catch then
-                    // skips the rest, including the File.Delete, and leaves the later axes unread.
+                    // Convert throws if a key is missing or not a number. The catch then shows an
+                    // error and skips the rest, including the File.Delete, and leaves the later axes unread.
                     lng5BGratingOffset[i] = Convert.ToInt64(ContentValue(strSection, "GratingOffset", str5BFilePath));
                     lng5BLimitOffset[i] = Convert.ToInt64(ContentValue(strSection, "LimitOffset", str5BFilePath));
                     lng5BInitialSpeed[i] = Convert.ToInt64(ContentValue(strSection, "InitialSpeed", str5BFilePath));
@@ -677,6 +677,14 @@ namespace VALVANEX
             }
             catch (Exception)
             {
+                if (ShrLanguage == 0)
+                {
+                    MessageBox.Show("参数读取失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                else
+                {
+                    MessageBox.Show("Failed to read parameters!", "Prompt", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
             }
         }
         /// <summary>
@@ -754,18 +762,35 @@ namespace VALVANEX
             }
             if ((result == DialogResult.Yes) && (openFileDialog.ShowDialog() == DialogResult.OK) && (openFileDialog.FileName != ""))
             {
-                LTSMC.smc_download_file((ushort)_ConnectNo, openFileDialog.FileName, btyParamFileName, 1);
+                int intRtn = LTSMC.smc_download_file((ushort)_ConnectNo, openFileDialog.FileName, btyParamFileName, 1);
+                if (intRtn != 0)
+                {
+                    if (ShrLanguage == 0)
+                    {
+                        MessageBox.Show("参数导入失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
+                    else
+                    {
+                        MessageBox.Show("Para. import failed!", "Prompt", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
+                    return;
+                }
                 LTSMC.smc_upload_file((ushort)_ConnectNo, str5BFilePath, btyParamFileName, 1);
                 // Load5BParam deletes the temporary file when it succeeds. This second delete is
                 // for when it fails partway, and File.Delete does not throw if the file is already
                 // gone.
                 Load5BParam();
+                bool blnLoaded = !File.Exists(str5BFilePath);
                 File.Delete(str5BFilePath);
                 // The parameter window, if it is open, is refreshed so it does not show the old
                 // values.
                 if (frm5BParamShow)
                 {
                     frm5BParam.RefreshParam();
+                }
+                if (!blnLoaded)
+                {
+                    return;
                 }
                 if (ShrLanguage == 0)
                 {
