@@ -164,7 +164,7 @@ namespace VALVANEX
                             lng5BMovePos[shrTempLoop] = Math.Abs(Convert.ToInt64(lng5BMovePos[shrTempLoop] / lng5BLinearCalibration[shrTempLoop]) - lng5BMovePos[shrTempLoop]);
                         }
                         // If the calibrated target equals the stored one there is nothing to move,
-                        // so controls are re-enabled and 0 is returned at once.
+                        // so no move is sent for this axis and the remaining axes are still handled.
                         if (lng5BDesiredPos[shrTempLoop] != lng5BMovePos[shrTempLoop])
                         {
                             LTSMC.smc_set_profile_unit(_ConnectNo, (ushort)shrTempLoop, lInitSpeed[shrTempLoop] * dblkmm[shrTempLoop], lMaxSpeed[shrTempLoop] * dblkmm[shrTempLoop], 0.2, 0.1, 100);
@@ -172,11 +172,6 @@ namespace VALVANEX
                             // stored target, scaled by dblkmm. In the example that is 14995 -
                             // 10000 = 4995 counts.
                             LTSMC.smc_pmove_unit(_ConnectNo, (ushort)shrTempLoop, (lng5BMovePos[shrTempLoop] - lng5BDesiredPos[shrTempLoop]) * dblkmm[shrTempLoop], 0);
-                        }
-                        else
-                        {
-                            ControlEnabled(true);
-                            return 0;
                         }
                     }
                     else
@@ -627,6 +622,18 @@ namespace VALVANEX
                         }
                         return -1;
                     }
+                    if ((iCurPos + motiontotal[m] * (Convert.ToInt64(TxtTotalCycle.Text)) < 0) && (int5BAxisType[m] != 2) && (int5BAxisType[m] != 3) && (shr5BGratingRuler[m] != 1))
+                    {
+                        if (ShrLanguage == 0)
+                        {
+                            MessageBox.Show(StrFinalPos[m] + "的最终位置将小于参考零位，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        }
+                        else
+                        {
+                            MessageBox.Show("Final motion position of Axis " + StrFinalPos[m] + " will be smaller than zero reference, pls modify.", "Prompt", MessageBoxButtons.OK);
+                        }
+                        return -1;
+                    }
                 }
                 else if (sC10U1.GetType(Convert.ToInt16(m)) != 0)
                 {
@@ -649,6 +656,18 @@ namespace VALVANEX
                         else
                         {
                             MessageBox.Show("Final motion position of Axis " + StrFinalPos[m] + " exceeds max. stroke, pls modify.", "Prompt", MessageBoxButtons.OK);
+                        }
+                        return -1;
+                    }
+                    if (iCurPos + motiontotal[m] * (Convert.ToInt64(TxtTotalCycle.Text)) < 0)
+                    {
+                        if (ShrLanguage == 0)
+                        {
+                            MessageBox.Show(StrFinalPos[m] + "的最终位置将小于参考零位，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        }
+                        else
+                        {
+                            MessageBox.Show("Final motion position of Axis " + StrFinalPos[m] + " will be smaller than zero reference, pls modify.", "Prompt", MessageBoxButtons.OK);
                         }
                         return -1;
                     }
