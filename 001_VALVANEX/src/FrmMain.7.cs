@@ -117,7 +117,7 @@ namespace VALVANEX
                     if (dlgOpen1.FileName != "")
                     {
                         // Sends the chosen file to the controller under btyParamFileName.
-                        LTSMC.smc_download_file(_ConnectNo, dlgOpen1.FileName, btyParamFileName, 1);
+                        if (LTSMC.smc_download_file(_ConnectNo, dlgOpen1.FileName, btyParamFileName, 1) != 0) return;
                         // Once the chosen file is sent, the controller's parameter file is fetched
                         // back to str5BFilePath. Load5BParam runs before File.Delete removes that
                         // copy, so anything that reads str5BFilePath must stay between the fetch
@@ -338,8 +338,8 @@ namespace VALVANEX
                 CboUseAxis.Items.Clear();
                 for (i = 0; i < 6; i++)
                 {
-                    // The rebuilt list holds every axis whose type is nonzero, in slot order.
-                    if (SPU1.GetType(i) != 0)
+                    // The rebuilt list holds every connected axis whose type is nonzero, in slot order.
+                    if (SPU1.GetType(i) != 0 && SPU1.GetAxisConnectStatus(i))
                     {
                         if (ShrLanguage == 0) //中文界面
                         {
