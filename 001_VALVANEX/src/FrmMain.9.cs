@@ -237,9 +237,8 @@ namespace VALVANEX
         private void button1_Click(object sender, EventArgs e)
         {
             System.IO.FileInfo file = new FileInfo(@"D:\运动控制器(中英文版)\7SCSCR新版软件\7SCSCR运动控制器软件\NORTARIX\bin\Release\1.ini");
-            // FileInfo.Length throws FileNotFoundException if the file does not exist. The message
-            // is shown only for a zero-byte file.
-            if (file.Length == 0)
+            // The message is shown only for a file that exists and is empty.
+            if (file.Exists && file.Length == 0)
             {
                 MessageBox.Show("空！", "提示", MessageBoxButtons.OK);
             }
