@@ -665,6 +665,7 @@ namespace VALVANEX
                                 int t1 = Environment.TickCount;
                                 while (Math.Abs(Environment.TickCount - t1) < Convert.ToInt32(flLowTime[i] * 1000))
                                 {
+                                    Application.DoEvents();
                                     if (Leadshine.SMC.IDE.Motion.LTSMC.smc_read_inbit(_ConnectNo, 0) == 0)
                                     {
                                         break;
