@@ -109,8 +109,8 @@ namespace SC10Us
                             this.ReadData(i, 0x04, 0, 0, 0x0000, 0x0001);
                             if (this.BytReceiver[i] != null)
                             {
-                                // A reply shorter than 7 bytes leaves ushValue at 0xFFFF, and that
-                                // value then feeds the two writes below.
+                                // A reply shorter than 7 bytes leaves ushValue unread, and the two
+                                // writes below are then skipped.
                                 if (this.BytReceiver[i].Length >= 7)
                                 {
                                     ushValue = (ushort)(this.BytReceiver[i][3] << 8);
@@ -137,17 +137,20 @@ namespace SC10Us
                                     // Sets bit 0x04 and then clears it while keeping the other
                                     // read bits, which gives a pulse on that bit. For example, a
                                     // read of 0x0012 writes 0x0016 and then 0x0012.
-                                    ushort ushValue1 = (ushort)(ushValue | 0x04);
-                                    BytCommandL = (byte)(ushValue1 & 0xFF);
-                                    BytCommandH = (byte)((ushValue1 & 0xFF00) >> 8);
-                                    this.IntReceiverLength[i] = 8;
-                                    this.WriteData(i, 0x06, 0, 0x0000, BytCommandH, BytCommandL);
+                                    if (this.BytReceiver[i].Length >= 7)
+                                    {
+                                        ushort ushValue1 = (ushort)(ushValue | 0x04);
+                                        BytCommandL = (byte)(ushValue1 & 0xFF);
+                                        BytCommandH = (byte)((ushValue1 & 0xFF00) >> 8);
+                                        this.IntReceiverLength[i] = 8;
+                                        this.WriteData(i, 0x06, 0, 0x0000, BytCommandH, BytCommandL);
 
-                                    ushort ushValue2 = (ushort)(ushValue & 0xFFFB);
-                                    BytCommandL = (byte)(ushValue2 & 0xFF);
-                                    BytCommandH = (byte)((ushValue2 & 0xFF00) >> 8);
-                                    this.IntReceiverLength[i] = 8;
-                                    this.WriteData(i, 0x06, 0, 0x0000, BytCommandH, BytCommandL);
+                                        ushort ushValue2 = (ushort)(ushValue & 0xFFFB);
+                                        BytCommandL = (byte)(ushValue2 & 0xFF);
+                                        BytCommandH = (byte)((ushValue2 & 0xFF00) >> 8);
+                                        this.IntReceiverLength[i] = 8;
+                                        this.WriteData(i, 0x06, 0, 0x0000, BytCommandH, BytCommandL);
+                                    }
 
                                     //连接电机后，加载电机对应的运动参数
                                     this.LoadParam(i);
@@ -334,18 +337,17 @@ namespace SC10Us
                 this.Timer10.Stop();
                 this.IntReceiverLength[sAxis] = 7;
                 this.ReadData(sAxis, 0x04, 0, 0, 0x0000, 1);
-                // If the reply is shorter than 7 bytes, ushValue stays 0xFFFF and every bit of the
-                // register is written as set.
+                // If the reply is shorter than 7 bytes, the register is not written.
                 if (this.BytReceiver[sAxis].Length >= 7)
                 {
                     ushValue = (ushort)(this.BytReceiver[sAxis][3] << 8);
                     ushValue = (ushort)(this.BytReceiver[sAxis][4] | ushValue);
+                    ushort ushValue1 = (ushort)(ushValue | 0x0020);
+                    BytCommandL = (byte)(ushValue1 & 0xFF);
+                    BytCommandH = (byte)((ushValue1 & 0xFF00) >> 8);
+                    this.IntReceiverLength[sAxis] = 8;
+                    this.WriteData(sAxis, 0x06, 0, 0x0000, BytCommandH, BytCommandL);
                 }
-                ushort ushValue1 = (ushort)(ushValue | 0x0020);
-                BytCommandL = (byte)(ushValue1 & 0xFF);
-                BytCommandH = (byte)((ushValue1 & 0xFF00) >> 8);
-                this.IntReceiverLength[sAxis] = 8;
-                this.WriteData(sAxis, 0x06, 0, 0x0000, BytCommandH, BytCommandL);
 
                 this.Timer10.Start();
                 return 1;
@@ -517,11 +519,9 @@ namespace SC10Us
                         //入参GetPulseRealTimePosition函数，读取实时反馈位置
                         this.GetPulseRealTimePosition(sAxis, ref lngPosition);
                         // The offset is converted to pulses by dividing by the pulse equivalent
-                        // rounded to a whole number. For example, an offset of 500 with an
+                        // and rounding to a whole number. For example, an offset of 500 with an
                         // equivalent of 2.0 moves 250 pulses from the current feedback position.
-                        // An equivalent below 0.5 rounds to 0, which throws and lands in the
-                        // catch.
-                        this.RunToPulseSetPosition(sAxis, (lngPosition + (this.LngOffsetPosition[sAxis] / Convert.ToInt64(this.DblPulseEquivalent[sAxis]))));
+                        this.RunToPulseSetPosition(sAxis, (lngPosition + Convert.ToInt64(this.LngOffsetPosition[sAxis] / this.DblPulseEquivalent[sAxis])));
                     }
 
                     //如果电机正在回零，电机的速度已经为零，并且负限位开关没有被触发，则让电机回零标志和电机正在运行偏转位置标志清零

@@ -115,11 +115,10 @@ namespace SC10Us
 
 			try
 			{
-				// Travel is divided by the pulse equivalent to get a pulse target. Example: a
-				// travel of 100000 with a pulse equivalent of 50 gives 2000 pulses.
-				// Convert.ToInt64 rounds a fractional equivalent to the nearest whole number, and
-				// an equivalent that rounds to 0 throws, so -1 is returned.
-				return RunToPulseSetPosition(ShrCurrUseAxis, LngTotalTravel[ShrCurrUseAxis] / Convert.ToInt64(DblPulseEquivalent[ShrCurrUseAxis]));
+				// Travel is divided by the pulse equivalent to get a pulse target, rounded to a
+				// whole pulse. Example: a travel of 100000 with a pulse equivalent of 50 gives 2000
+				// pulses.
+				return RunToPulseSetPosition(ShrCurrUseAxis, Convert.ToInt64(LngTotalTravel[ShrCurrUseAxis] / DblPulseEquivalent[ShrCurrUseAxis]));
 			}
 			catch (Exception)
 			{
@@ -184,10 +183,9 @@ namespace SC10Us
 				}
 				GetPulseSetPosition(ShrCurrUseAxis, ref lngCurrentPos);
 				// The check compares in travel units (pulses times pulse equivalent), but the move
-				// below converts the step to pulses with an integer division. Example: equivalent
-				// 50, position 100 pulses, step 120 gives a check of 5120 and a target of 100 + 2
-				// = 102 pulses, because the remainder is dropped. Administrator mode skips the
-				// limit.
+				// below converts the step to whole pulses. Example: equivalent 50, position 100
+				// pulses, step 120 gives a check of 5120 and a target of 100 + 2 = 102 pulses,
+				// because 2.4 pulses round to 2. Administrator mode skips the limit.
 				if (lngCurrentPos * DblPulseEquivalent[ShrCurrUseAxis] + lngFixValue > LngTotalTravel[ShrCurrUseAxis] && !BlnAdministratorMode)
 				{
 					if (ShrLanguage == 0)
@@ -200,7 +198,7 @@ namespace SC10Us
 					}
 					return -1;
 				}
-				RunToPulseSetPosition(ShrCurrUseAxis, lngCurrentPos + lngFixValue / Convert.ToInt64(DblPulseEquivalent[ShrCurrUseAxis]));
+				RunToPulseSetPosition(ShrCurrUseAxis, lngCurrentPos + Convert.ToInt64(lngFixValue / DblPulseEquivalent[ShrCurrUseAxis]));
 				return 1;
 			}
 			catch (Exception)
@@ -256,7 +254,7 @@ namespace SC10Us
 					}
 					return -1;
 				}
-				RunToPulseSetPosition(ShrCurrUseAxis, lngCurrentPos - lngFixValue / Convert.ToInt64(DblPulseEquivalent[ShrCurrUseAxis]));
+				RunToPulseSetPosition(ShrCurrUseAxis, lngCurrentPos - Convert.ToInt64(lngFixValue / DblPulseEquivalent[ShrCurrUseAxis]));
 				return 1;
 			}
 			catch (Exception)

@@ -653,11 +653,9 @@ namespace SC10Us
                         return;
                     }
                 }
-                // The text is converted to pulses by integer division, after the pulse equivalent
-                // is itself rounded to a whole number by Convert.ToInt64. For example, 1000 / 4
-                // gives 250. With an equivalent of 2.5, the divisor rounds to 2, giving 500. An
-                // equivalent below 0.5 rounds to 0 and throws, which the catch below reports.
-                RunToPulseSetPosition(ShrCurrUseAxis, Convert.ToInt64(TxtRunToValue[ShrCurrUseAxis].Text) / Convert.ToInt64(DblPulseEquivalent[ShrCurrUseAxis]));
+                // The text is divided by the pulse equivalent and rounded to whole pulses. For
+                // example, 1000 / 4 gives 250, and with an equivalent of 2.5 it gives 400.
+                RunToPulseSetPosition(ShrCurrUseAxis, Convert.ToInt64(Convert.ToInt64(TxtRunToValue[ShrCurrUseAxis].Text) / DblPulseEquivalent[ShrCurrUseAxis]));
             }
             catch (Exception)
             {
