@@ -254,6 +254,18 @@ namespace SC10Us
 					}
 					return -1;
 				}
+				if (lngCurrentPos * DblPulseEquivalent[ShrCurrUseAxis] - lngFixValue > LngTotalTravel[ShrCurrUseAxis] && !BlnAdministratorMode)
+				{
+					if (ShrLanguage == 0)
+					{
+						sInfo = "目标位置将大于总行程，请修改！";
+					}
+					else
+					{
+						sInfo = "The target location will be greater than the total travel, please modify!";
+					}
+					return -1;
+				}
 				RunToPulseSetPosition(ShrCurrUseAxis, lngCurrentPos - Convert.ToInt64(lngFixValue / DblPulseEquivalent[ShrCurrUseAxis]));
 				return 1;
 			}
@@ -629,6 +641,7 @@ namespace SC10Us
 						BtnOk.Enabled = false;
 						isNumeric = false;
 						IntReceiverLength[i] = 7;
+						BytReceiver[i] = null;
 						ReadData(i, 0x0004, 0, 0, 0, 1);
 						BtnOk.Enabled = true;
 						if (BytReceiver[i] != null)
@@ -640,10 +653,9 @@ namespace SC10Us
 								usnTemp1 = (ushort)(BytReceiver[i][3] << 8);
 								usnTemp1 = (ushort)(BytReceiver[i][4] | usnTemp1);
 							}
-							// The address and function-code check is made even when the reply is
-							// shorter than 7 bytes; in that case usnTemp1 keeps its start value
-							// 0xFFFF.
-							if (BytReceiver[i][0] == BytSend[i][0] && BytReceiver[i][1] == BytSend[i][1])
+							// The address and function-code check is made only when the reply is
+							// at least 7 bytes, so usnTemp1 holds this reply's register value.
+							if (BytReceiver[i].Length >= 7 && BytReceiver[i][0] == BytSend[i][0] && BytReceiver[i][1] == BytSend[i][1])
 							{
 								isNumeric = true;
 								BlnAxisConnect[i] = true;
