@@ -754,10 +754,15 @@ namespace SC10Us
                     ListData = (UInt16)(BytReceiver[sAxis][3] << 8);
                     ListData = (UInt16)(BytReceiver[sAxis][4] | ListData);
                 }
+                else
+                {
+                    Timer10.Start();
+                    return -1;
+                }
 
                 // Read-modify-write: the word read back from address 0 keeps its other bits and
                 // only 0x0400 is added. If it reads back 0x0010, 0x0410 is written. When the reply
-                // is shorter than 7 bytes, ListData keeps 65535 and 0xFFFF is written.
+                // is shorter than 7 bytes, nothing more is written and -1 is returned.
                 ListData = (UInt16)(ListData | 0x0400);
                 // Despite the names, hByte takes the low byte and lByte the high byte of ListData.
                 // For 0x0410, hByte is 0x10 and lByte is 0x04, and WriteData receives them as
@@ -783,6 +788,8 @@ namespace SC10Us
                 {
                     MessageBox.Show("The RunToEncoderNegativeLimit function has an error!", "Prompt", MessageBoxButtons.OK);
                 }
+
+                Timer10.Start();
 
                 return -1;
             }
@@ -864,6 +871,11 @@ namespace SC10Us
                     ListData = (UInt16)(BytReceiver[sAxis][3] << 8);
                     ListData = (UInt16)(BytReceiver[sAxis][4] | ListData);
                 }
+                else
+                {
+                    Timer10.Start();
+                    return -1;
+                }
 
                 // Same read-modify-write as the negative-limit seek, but adding 0x0800; a
                 // read-back of 0x0010 gives 0x0810.
@@ -889,6 +901,8 @@ namespace SC10Us
                 {
                     MessageBox.Show("The RunToEncoderPositiveLimit function has an error!", "Prompt", MessageBoxButtons.OK);
                 }
+
+                Timer10.Start();
 
                 return -1;
             }
