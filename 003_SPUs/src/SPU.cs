@@ -881,7 +881,12 @@ namespace SPUs
                     lngFixValue = Convert.ToInt64(sFixValue);
                 }
                 // The step is applied to the position read now, not to the last commanded target.
-                GetPosition(ShrCurrUseAxis, ref lngFeedPosition);
+                if (GetPosition(ShrCurrUseAxis, ref lngFeedPosition) == -1)
+                {
+                    if (ShrLanguage == 0) sInfo = "地址是" + ShrCurrUseAxis.ToString() + "的设备未连接，请连接后再重试！";
+                    else sInfo = "The device whose address is " + ShrCurrUseAxis.ToString() + " is disconnected. Please connect the device and try again!";
+                    return -1;
+                }
                 // For example, at 24000000 with step 2000000 and travel 50000000, the target
                 // 26000000 exceeds 25000000 and is refused.
                 if (lngFeedPosition + lngFixValue > LngTotalTravel[ShrCurrUseAxis] / 2)
@@ -918,7 +923,12 @@ namespace SPUs
                 {
                     lngFixValue = Convert.ToInt64(sFixValue);
                 }
-                GetPosition(ShrCurrUseAxis, ref lngFeedPosition);
+                if (GetPosition(ShrCurrUseAxis, ref lngFeedPosition) == -1)
+                {
+                    if (ShrLanguage == 0) sInfo = "地址是" + ShrCurrUseAxis.ToString() + "的设备未连接，请连接后再重试！";
+                    else sInfo = "The device whose address is " + ShrCurrUseAxis.ToString() + " is disconnected. Please connect the device and try again!";
+                    return -1;
+                }
                 // This mirrors FixIncrease with a lower bound of -TotalTravel/2. At -24000000 with
                 // step 2000000, the target -26000000 is refused.
                 if (lngFeedPosition - lngFixValue < -LngTotalTravel[ShrCurrUseAxis] / 2)
@@ -1012,6 +1022,8 @@ namespace SPUs
 
             try
             {
+                // A frame is read only once all 10 bytes are waiting; a later event picks up the rest.
+                if (SPPort.BytesToRead < 10) return;
                 bytReceiver = new byte[SPPort.BytesToRead];
 
                 while (SPPort.BytesToRead > 0)//如果串口缓冲区里的字节数not null
@@ -1325,8 +1337,6 @@ namespace SPUs
         {
             try
             {
-                if (sAxis == 0) return;
-
                 if (CboType[sAxis].SelectedIndex == 0)
                 {
                     CboAddress[sAxis].Enabled = false;
@@ -1580,9 +1590,9 @@ namespace SPUs
                     return;
                 }
 
-                // The target is read only for a typed, checked axis; otherwise it stays 0 for the
+                // The target is read only for a typed axis; otherwise it stays 0 for the
                 // range check.
-                if ((ShrAxisType[ShrCurrUseAxis] != 0) && (ChkAxis[ShrCurrUseAxis].Checked))
+                if (ShrAxisType[ShrCurrUseAxis] != 0)
                 {
                     lngRunToPostion = Convert.ToInt64(TxtRunToValue[ShrCurrUseAxis].Text);
                 }
