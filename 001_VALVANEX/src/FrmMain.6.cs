@@ -768,8 +768,8 @@ namespace VALVANEX
                             LblRunToValueUnit[(int)num].Text = "s";
                             break;
                     }
-                    // These conversions throw on missing or non-numeric values. The empty catch
-                    // then stops the load, leaving later axes unread and the file not deleted.
+                    // These conversions throw on missing or non-numeric values. The catch then
+                    // reports it and stops the load, leaving later axes unread and the file not deleted.
                     lng5BGratingOffset[(int)num] = Convert.ToInt64(ContentValue(lpSection, "GratingOffset", str5BFilePath));
                     lng5BLimitOffset[(int)num] = Convert.ToInt64(ContentValue(lpSection, "LimitOffset", str5BFilePath));
                     lng5BInitialSpeed[(int)num] = Convert.ToInt64(ContentValue(lpSection, "InitialSpeed", str5BFilePath));
@@ -866,6 +866,14 @@ namespace VALVANEX
             }
             catch (Exception)
             {
+                if (ShrLanguage == 0)
+                {
+                    MessageBox.Show("参数读取失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                else
+                {
+                    MessageBox.Show("Failed to read parameters!", "Prompt", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
             }
         }
     }

@@ -124,12 +124,17 @@ namespace VALVANEX
                         // and the delete.
                         LTSMC.smc_upload_file(_ConnectNo, str5BFilePath, btyParamFileName, 1);
                         Load5BParam();
+                        bool blnLoaded = !File.Exists(str5BFilePath);
                         File.Delete(str5BFilePath);
                         // frm5BParamShow tells whether frm5BParam is open. RefreshParam runs only
                         // then, so a closed form is never touched.
                         if (frm5BParamShow) //若窗体打开则重新加载参数信息
                         {
                             frm5BParam.RefreshParam();
+                        }
+                        if (!blnLoaded)
+                        {
+                            return;
                         }
                         if (ShrLanguage == 0) //中文界面
                         {
