@@ -181,7 +181,18 @@ namespace SC10Us
 					// then returns -1 with sInfo left unchanged.
 					lngFixValue = Convert.ToInt64(sFixValue);
 				}
-				GetPulseSetPosition(ShrCurrUseAxis, ref lngCurrentPos);
+				if (GetPulseSetPosition(ShrCurrUseAxis, ref lngCurrentPos) == -1)
+				{
+					if (ShrLanguage == 0)
+					{
+						sInfo = "地址是" + ShrCurrUseAxis + "的设备未连接，请连接后再重试！";
+					}
+					else
+					{
+						sInfo = "The device whose address is " + ShrCurrUseAxis + " is disconnected. Please connect the device and try again!";
+					}
+					return -1;
+				}
 				// The check compares in travel units (pulses times pulse equivalent), but the move
 				// below converts the step to whole pulses. Example: equivalent 50, position 100
 				// pulses, step 120 gives a check of 5120 and a target of 100 + 2 = 102 pulses,
@@ -195,6 +206,18 @@ namespace SC10Us
 					else
 					{
 						sInfo = "The target location will be greater than the total travel, please modify!";
+					}
+					return -1;
+				}
+				if (lngCurrentPos * DblPulseEquivalent[ShrCurrUseAxis] + lngFixValue < 0 && !BlnAdministratorMode)
+				{
+					if (ShrLanguage == 0)
+					{
+						sInfo = "目标位置将小于0，请修改！";
+					}
+					else
+					{
+						sInfo = "The target position will be less than 0, please modify!";
 					}
 					return -1;
 				}
@@ -239,7 +262,18 @@ namespace SC10Us
 				{
 					lngFixValue = Convert.ToInt64(sFixValue);
 				}
-				GetPulseSetPosition(ShrCurrUseAxis, ref lngCurrentPos);
+				if (GetPulseSetPosition(ShrCurrUseAxis, ref lngCurrentPos) == -1)
+				{
+					if (ShrLanguage == 0)
+					{
+						sInfo = "地址是" + ShrCurrUseAxis + "的设备未连接，请连接后再重试！";
+					}
+					else
+					{
+						sInfo = "The device whose address is " + ShrCurrUseAxis + " is disconnected. Please connect the device and try again!";
+					}
+					return -1;
+				}
 				// Same limit rule for the lower end: the target may not go below 0 unless
 				// administrator mode is on.
 				if (lngCurrentPos * DblPulseEquivalent[ShrCurrUseAxis] - lngFixValue < 0 && !BlnAdministratorMode)
@@ -987,12 +1021,6 @@ namespace SC10Us
 
 			try
 			{
-				// Axis 0 is returned from at once, so its fields are never enabled, disabled or
-				// relabelled here.
-				if (sAxis == 0)
-				{
-					return;
-				}
 				if (CboType[sAxis].SelectedIndex == 0)
 				{
 					CboAddress[sAxis].Enabled = false;

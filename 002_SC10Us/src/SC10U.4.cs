@@ -636,9 +636,9 @@ namespace SC10Us
                         MessageBox.Show("The device whose address is " + ShrCurrUseAxis.ToString() + " is disconnected. Please connect the device and try again!", "Prompt", MessageBoxButtons.OK);
                     return;
                 }
-                // lngTemp is parsed only when the current axis is enabled and its checkbox is
-                // ticked. Otherwise it stays 0, which passes the range test below.
-                if (ShrAxisType[ShrCurrUseAxis] != 0 && ChkAxis[ShrCurrUseAxis].Checked)
+                // lngTemp is parsed only when the current axis is enabled. Otherwise it stays 0,
+                // which passes the range test below.
+                if (ShrAxisType[ShrCurrUseAxis] != 0)
                     lngTemp = Convert.ToInt64(TxtRunToValue[ShrCurrUseAxis].Text);
                 // The target must lie within 0..LngTotalTravel. Administrator mode lets an
                 // out-of-range target through without a prompt.
