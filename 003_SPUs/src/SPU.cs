@@ -861,7 +861,7 @@ namespace SPUs
         }
         /// <summary>
         /// Moves the current axis by sFixValue from its read-back position. Returns -1 with the
-        /// reason in sInfo when the target would pass +TotalTravel/2.
+        /// reason in sInfo when the target would leave ±TotalTravel/2.
         /// </summary>
         public short FixIncrease(string sFixValue, ref string sInfo)
         {
@@ -893,6 +893,12 @@ namespace SPUs
                 {
                     if (ShrLanguage == 0) sInfo = "目标位置将大于" + (LngTotalTravel[ShrCurrUseAxis] / 2).ToString() + "，请修改！";
                     else sInfo = "The target location will be greater than " + (LngTotalTravel[ShrCurrUseAxis] / 2).ToString() + ", please modify!";
+                    return -1;
+                }
+                if (lngFeedPosition + lngFixValue < -LngTotalTravel[ShrCurrUseAxis] / 2)
+                {
+                    if (ShrLanguage == 0) sInfo = "目标位置将小于" + (-LngTotalTravel[ShrCurrUseAxis] / 2).ToString() + "，请修改！";
+                    else sInfo = "The target position will be less than " + (-LngTotalTravel[ShrCurrUseAxis] / 2).ToString() + ", please modify!";
                     return -1;
                 }
 
@@ -935,6 +941,12 @@ namespace SPUs
                 {
                     if (ShrLanguage == 0) sInfo = "目标位置将小于" + (-LngTotalTravel[ShrCurrUseAxis] / 2).ToString() + "，请修改！";
                     else sInfo = "The target position will be less than " + (-LngTotalTravel[ShrCurrUseAxis] / 2).ToString() + ", please modify!";
+                    return -1;
+                }
+                if (lngFeedPosition - lngFixValue > LngTotalTravel[ShrCurrUseAxis] / 2)
+                {
+                    if (ShrLanguage == 0) sInfo = "目标位置将大于" + (LngTotalTravel[ShrCurrUseAxis] / 2).ToString() + "，请修改！";
+                    else sInfo = "The target location will be greater than " + (LngTotalTravel[ShrCurrUseAxis] / 2).ToString() + ", please modify!";
                     return -1;
                 }
 
