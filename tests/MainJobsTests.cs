@@ -143,6 +143,7 @@ namespace VALVANEX.Tests
                 dialog.Close();
             });
             Assert.True(main.bln5BConnect);
+            Assert.False(main.GrpSP.Visible || main.TimerSP.Enabled);     // MOC-05 leaves nothing behind
             Assert.Contains("Mode5B=1", Bench.ReadStartupFile("ConnectParam.ini"));
             main.Close();
         }
@@ -177,7 +178,7 @@ namespace VALVANEX.Tests
             Assert.Equal(3, grid.RowCount);
             Bench.Click(main, "BtnDelete_Click");
             Assert.Equal(2, grid.RowCount);
-            string[][] rows = { new[] { "X-Axis", "100", "100", "1000", "0", "1", "No", "0", "No" }, new[] { "Y-Axis", "-50", "100", "1000", "0", "2", "No", "0", "No" } };
+            string[][] rows = { new[] { "Y-Axis", "100", "100", "1000", "0", "1", "No", "0", "No" }, new[] { "Y-Axis", "-50", "100", "1000", "0", "2", "No", "0", "No" } };
             for (int r = 0; r < 2; r++)
                 for (int c = 0; c < 9; c++) grid.Rows[r].Cells[c + 1].Value = rows[r][c];
             Bench.Get<TextBox>(main, "TxtTotalCycle").Text = "2";
@@ -212,8 +213,11 @@ namespace VALVANEX.Tests
             var empty = Bench.Prompts(() => Bench.Click(main, "BtnRunProject_Click"));
             Assert.NotEmpty(empty);
 
-            string[] row = { "Y-Axis", "40", "100", "1000", "0", "2", "Yes", "0", "Yes" };
+            string[] row = { "Y-Axis", "-40", "100", "1000", "0", "2", "Yes", "0", "Yes" };
             for (int c = 0; c < 9; c++) grid.Rows[0].Cells[c + 1].Value = row[c];
+            var below = Bench.Prompts(() => Bench.Click(main, "BtnRunProject_Click"));
+            Assert.Contains(below, said => said.EndsWith("will be smaller than zero reference, pls modify."));
+            grid.Rows[0].Cells[2].Value = "40";
             var paused = Bench.Prompts(() => Bench.Click(main, "BtnRunProject_Click"));
             Assert.Equal(80, Position5B(main, 1));                // from the initial position "Return to Zero", 2 x 40 um
             Assert.Contains("The current move is paused, click OK to continue moving.", paused);

@@ -102,6 +102,9 @@ namespace VALVANEX.Tests
             Bench.Get<TextBox>(sc10, "TxtXAddOrSubValue").Text = "150000";
             var refused = Bench.Prompts(() => Bench.Click(sc10, "BtnFixIncrease_Click"));
             Assert.Equal(new[] { "The target location will be greater than the total travel, please modify!" }, refused);
+            Bench.Get<TextBox>(sc10, "TxtXAddOrSubValue").Text = "-150000";   // a negative step down is checked against the top
+            refused = Bench.Prompts(() => Bench.Click(sc10, "BtnFixDecrease_Click"));
+            Assert.Equal(new[] { "The target location will be greater than the total travel, please modify!" }, refused);
 
             Assert.Equal(1, sc10.SetRunSpeed(0, 20000));                // slow enough to stop on the way
             Bench.Click(sc10, "BtnFreeUp_Click");

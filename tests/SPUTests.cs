@@ -119,6 +119,10 @@ namespace VALVANEX.Tests
             Bench.Get<TextBox>(spu, "TxtXAddOrSubValue").Text = "20000000";
             var refused = Bench.Prompts(() => Bench.Click(spu, "BtnFixIncrease_Click"));
             Assert.Equal(new[] { "The target location will be greater than 10000000, please modify!" }, refused);
+            Bench.Get<CheckBox>(spu, "ChkXAxis").Checked = false;             // an unticked box does not skip the range check
+            Bench.Get<TextBox>(spu, "TxtXRunToValue").Text = "20000000";
+            refused = Bench.Prompts(() => Bench.Click(spu, "BtnRun_Click"));
+            Assert.Equal(new[] { "The target position will be greater than 10000000 or less than -10000000, please modify!" }, refused);
 
             Bench.Click(spu, "BtnFreeUp_Click");
             Bench.Wait(300);
