@@ -24,7 +24,7 @@ namespace VALVANEX.Tests
         /// <summary>A COM number of the shipped ConnectParam.ini, where stubs/run starts the stand-in.</summary>
         public static short Port(string key)
         {
-            foreach (string line in File.ReadAllLines(Path.Combine(Root, "001_VALVANEX", "ConnectParam.ini")))
+            foreach (string line in File.ReadAllLines(Path.Combine(Root, "VALVANEX", "ConnectParam.ini")))
                 if (line.StartsWith(key + "=")) return short.Parse(line.Substring(key.Length + 1));
             throw new ArgumentException(key);
         }
@@ -110,12 +110,12 @@ namespace VALVANEX.Tests
         /// </summary>
         public static FrmMain StartMain(int scType, int language = 1)
         {
-            string ini = File.ReadAllText(Path.Combine(Root, "001_VALVANEX", "ConnectParam.ini"));
+            string ini = File.ReadAllText(Path.Combine(Root, "VALVANEX", "ConnectParam.ini"));
             ini = System.Text.RegularExpressions.Regex.Replace(ini, "SCType=\\d", "SCType=" + scType);
             ini = System.Text.RegularExpressions.Regex.Replace(ini, "Language=\\d", "Language=" + language);
             StartupFile("ConnectParam.ini", ini);
             foreach (string name in new[] { "10SysParam.ini", "SPSysParam.ini", "34SysParam.ini" })
-                File.Copy(Path.Combine(Root, "001_VALVANEX", name), Path.Combine(Application.StartupPath, name), true);
+                File.Copy(Path.Combine(Root, "VALVANEX", name), Path.Combine(Application.StartupPath, name), true);
             var main = new FrmMain();
             Started.Add(main);
             main.Show();
