@@ -825,7 +825,7 @@ namespace VALVANEX
             this.Lbl5BYFeedPosiUnitManu.Location = new Point(391, 0x55);
             this.Lbl5BYFeedPosiUnitManu.Name = "Lbl5BYFeedPosiUnitManu";
             this.Lbl5BYFeedPosiUnitManu.Size = new Size(0x1b, 0x11);
-            // Parts 2-4 (FrmMain.Designer.cs, FrmMain.2.Designer.cs, FrmMain.10.cs) set the rest; Part 4 resumes the layout.
+            // Parts 2-4 (FrmMain.Designer.Part2.cs to Part4.cs) set the rest; Part 4 resumes the layout.
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
