@@ -24,15 +24,13 @@ namespace VALVANEX
             this.sC10U1.ClosePort();
             if (this.bln5BConnect)
             {
-                // The local _ConnectNo is only the axis index 0 to 5. The board's connection
-                // number is the field, reached through this.
-                ushort _ConnectNo = 0;
-                while (_ConnectNo < 6)
+                ushort axis = 0;
+                while (axis < 6)
                 {
                     // All six axes are stopped with mode 1 before the board is closed, whether or
                     // not they were selected or in use.
-                    LTSMC.smc_stop(this._ConnectNo, (ushort)_ConnectNo, 1);
-                    _ConnectNo += 1;
+                    LTSMC.smc_stop(this._ConnectNo, axis, 1);
+                    axis += 1;
                 }
                 LTSMC.smc_board_close(this._ConnectNo);
             }
@@ -73,18 +71,18 @@ namespace VALVANEX
                 }
                 return;
             }
-            double[] array = new double[6];
-            long[] array2 = new long[6];
-            double num = 0.0;
-            long[] array3 = new long[6];
+            double[] dblUnitsPerPulse = new double[6];
+            long[] lngEncoderPos = new long[6];
+            double dblCurrPos = 0.0;
+            long[] lngCommandPos = new long[6];
             short iTempNumber;
-            short[] array4 = new short[6];
+            short[] shrUseAxis = new short[6];
             iTempNumber = 0;
             while (iTempNumber < 6)
             {
-                if (this.int5BAxisType[(int)iTempNumber] != 0 && this.ChkAxis[(int)iTempNumber].Checked)
+                if (this.int5BAxisType[iTempNumber] != 0 && this.ChkAxis[iTempNumber].Checked)
                 {
-                    if (string.IsNullOrEmpty(this.NudRunToValue[(int)iTempNumber].Text))
+                    if (string.IsNullOrEmpty(this.NudRunToValue[iTempNumber].Text))
                     {
                         if (this.ShrLanguage == 0)
                         {
@@ -94,14 +92,14 @@ namespace VALVANEX
                         {
                             MessageBox.Show("Pls enter value.", "Prompt", MessageBoxButtons.OK);
                         }
-                        this.NudRunToValue[(int)iTempNumber].Focus();
+                        this.NudRunToValue[iTempNumber].Focus();
                         return;
                     }
                     // smc_check_done returning 0 is taken as still moving. A non-zero
                     // shr5BMoveType is a move this form still tracks. Either one refuses the whole
                     // run, and type 2 axes skip the travel check that follows.
-                    this.shr5BAxisMoveStatus[(int)iTempNumber] = LTSMC.smc_check_done(this._ConnectNo, (ushort)iTempNumber);
-                    if (this.shr5BAxisMoveStatus[(int)iTempNumber] == 0 || this.shr5BMoveType[(int)iTempNumber] != 0)
+                    this.shr5BAxisMoveStatus[iTempNumber] = LTSMC.smc_check_done(this._ConnectNo, (ushort)iTempNumber);
+                    if (this.shr5BAxisMoveStatus[iTempNumber] == 0 || this.shr5BMoveType[iTempNumber] != 0)
                     {
                         if (this.ShrLanguage == 0)
                         {
@@ -111,7 +109,7 @@ namespace VALVANEX
                         MessageBox.Show("Movement axis is running, pls wait.", "Prompt", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
-                    else if (this.int5BAxisType[(int)iTempNumber] != 2 && Convert.ToInt64(this.NudRunToValue[(int)iTempNumber].Value) > this.lng5BTotalTravel[(int)iTempNumber])
+                    else if (this.int5BAxisType[iTempNumber] != 2 && Convert.ToInt64(this.NudRunToValue[iTempNumber].Value) > this.lng5BTotalTravel[iTempNumber])
                     {
                         if (this.ShrLanguage == 0)
                         {
@@ -123,7 +121,7 @@ namespace VALVANEX
                             MessageBox.Show("Final position will be greater than stroke, pls modify.", "Prompt", MessageBoxButtons.OK, 
                                 MessageBoxIcon.Asterisk);
                         }
-                        this.NudRunToValue[(int)iTempNumber].Focus();
+                        this.NudRunToValue[iTempNumber].Focus();
                         return;
                     }
                 }
@@ -132,15 +130,15 @@ namespace VALVANEX
             iTempNumber = 0;
             while (iTempNumber < 6)
             {
-                if (this.int5BAxisType[(int)iTempNumber] != 0 && this.ChkAxis[(int)iTempNumber].Checked)
+                if (this.int5BAxisType[iTempNumber] != 0 && this.ChkAxis[iTempNumber].Checked)
                 {
-                    // array4 flags the axes handed to Delay5B. array holds 1/pulse equivalent to
-                    // turn pulses into units. array3 holds the command position in pulses; for
-                    // example, position 2.5 with pulse equivalent 100 gives 250.
-                    array4[(int)iTempNumber] = 1;
-                    array[(int)iTempNumber] = 1.0 / this.dbl5BPulseEquivalent[(int)iTempNumber];
-                    LTSMC.smc_get_position_unit(this._ConnectNo, (ushort)iTempNumber, ref num);
-                    array3[(int)iTempNumber] = Convert.ToInt64(num * this.dbl5BPulseEquivalent[(int)iTempNumber]);
+                    // shrUseAxis flags the axes handed to Delay5B. dblUnitsPerPulse holds 1/pulse
+                    // equivalent to turn pulses into units. lngCommandPos holds the command position
+                    // in pulses; for example, position 2.5 with pulse equivalent 100 gives 250.
+                    shrUseAxis[iTempNumber] = 1;
+                    dblUnitsPerPulse[iTempNumber] = 1.0 / this.dbl5BPulseEquivalent[iTempNumber];
+                    LTSMC.smc_get_position_unit(this._ConnectNo, (ushort)iTempNumber, ref dblCurrPos);
+                    lngCommandPos[iTempNumber] = Convert.ToInt64(dblCurrPos * this.dbl5BPulseEquivalent[iTempNumber]);
                 }
                 iTempNumber += 1;
             }
@@ -154,62 +152,62 @@ namespace VALVANEX
             iTempNumber = 0;
             while (iTempNumber < 6)
             {
-                if (this.int5BAxisType[(int)iTempNumber] != 0 && this.ChkAxis[(int)iTempNumber].Checked)
+                if (this.int5BAxisType[iTempNumber] != 0 && this.ChkAxis[iTempNumber].Checked)
                 {
                     // Grating axes take their current position from the encoder, scaled by grating
                     // accuracy, rather than from the command position.
-                    LTSMC.smc_get_encoder_unit(this._ConnectNo, (ushort)iTempNumber, ref num);
-                    array2[(int)iTempNumber] = Convert.ToInt64(num * this.dbl5BGratingAccuracy[(int)iTempNumber]);
+                    LTSMC.smc_get_encoder_unit(this._ConnectNo, (ushort)iTempNumber, ref dblCurrPos);
+                    lngEncoderPos[iTempNumber] = Convert.ToInt64(dblCurrPos * this.dbl5BGratingAccuracy[iTempNumber]);
                     // Start and maximum speeds are stored in pulses and scaled by 1/pulse
                     // equivalent into units.
-                    LTSMC.smc_set_profile_unit(this._ConnectNo, (ushort)iTempNumber, (double)this.lng5BInitialSpeed[(int)iTempNumber] * array[(int)iTempNumber], (double)this.lng5BMaxSpeed[(int)iTempNumber] * array[(int)iTempNumber], 0.2, 0.1, 100.0);
-                    if (this.shr5BGratingRuler[(int)iTempNumber] == 1)
+                    LTSMC.smc_set_profile_unit(this._ConnectNo, (ushort)iTempNumber, this.lng5BInitialSpeed[iTempNumber] * dblUnitsPerPulse[iTempNumber], this.lng5BMaxSpeed[iTempNumber] * dblUnitsPerPulse[iTempNumber], 0.2, 0.1, 100.0);
+                    if (this.shr5BGratingRuler[iTempNumber] == 1)
                     {
                         // The entered target is corrected by target / lng5BLinearCalibration. This
                         // integer division truncates, and it throws if the calibration is 0.
                         // Example: target 1000 with calibration 500 gives correction 2; the sum
                         // 1002 is not negative, so the target becomes |2 - 1000| = 998. Target
                         // -1000 gives correction -2 and sum -1002, so the target becomes -1002.
-                        this.lng5BMovePos[(int)iTempNumber] = Convert.ToInt64(this.NudRunToValue[(int)iTempNumber].Value);
-                        if (this.lng5BMovePos[(int)iTempNumber] + Convert.ToInt64(this.lng5BMovePos[(int)iTempNumber] / this.lng5BLinearCalibration[(int)iTempNumber]) < 0L)
+                        this.lng5BMovePos[iTempNumber] = Convert.ToInt64(this.NudRunToValue[iTempNumber].Value);
+                        if (this.lng5BMovePos[iTempNumber] + Convert.ToInt64(this.lng5BMovePos[iTempNumber] / this.lng5BLinearCalibration[iTempNumber]) < 0L)
                         {
-                            this.lng5BMovePos[(int)iTempNumber] += Convert.ToInt64(this.lng5BMovePos[(int)iTempNumber] / this.lng5BLinearCalibration[(int)iTempNumber]);
+                            this.lng5BMovePos[iTempNumber] += Convert.ToInt64(this.lng5BMovePos[iTempNumber] / this.lng5BLinearCalibration[iTempNumber]);
                         }
                         else
                         {
-                            this.lng5BMovePos[(int)iTempNumber] = Math.Abs(Convert.ToInt64(this.lng5BMovePos[(int)iTempNumber] / this.lng5BLinearCalibration[(int)iTempNumber]) - this.lng5BMovePos[(int)iTempNumber]);
+                            this.lng5BMovePos[iTempNumber] = Math.Abs(Convert.ToInt64(this.lng5BMovePos[iTempNumber] / this.lng5BLinearCalibration[iTempNumber]) - this.lng5BMovePos[iTempNumber]);
                         }
                         // The distance is relative: target minus the grating reading, times
                         // 1/pulse equivalent. Example: target 998, reading 250, pulse equivalent
                         // 100 gives 7.48 units.
-                        LTSMC.smc_pmove_unit(this._ConnectNo, (ushort)iTempNumber, ((double)this.lng5BMovePos[(int)iTempNumber] - (double)array2[(int)iTempNumber]) * array[(int)iTempNumber], 0);
+                        LTSMC.smc_pmove_unit(this._ConnectNo, (ushort)iTempNumber, ((double)this.lng5BMovePos[iTempNumber] - (double)lngEncoderPos[iTempNumber]) * dblUnitsPerPulse[iTempNumber], 0);
                     }
                     else
                     {
-                        this.lng5BMovePos[(int)iTempNumber] = Convert.ToInt64(this.NudRunToValue[(int)iTempNumber].Value);
-                        LTSMC.smc_pmove_unit(this._ConnectNo, (ushort)iTempNumber, ((double)this.lng5BMovePos[(int)iTempNumber] - (double)array3[(int)iTempNumber]) * array[(int)iTempNumber], 0);
+                        this.lng5BMovePos[iTempNumber] = Convert.ToInt64(this.NudRunToValue[iTempNumber].Value);
+                        LTSMC.smc_pmove_unit(this._ConnectNo, (ushort)iTempNumber, ((double)this.lng5BMovePos[iTempNumber] - (double)lngCommandPos[iTempNumber]) * dblUnitsPerPulse[iTempNumber], 0);
                     }
                     // For grating axes the stored desired position is the corrected target, not
                     // the raw entry.
-                    this.bln5BFirstUseDesiredPos[(int)iTempNumber] = false;
-                    this.lng5BDesiredPos[(int)iTempNumber] = this.lng5BMovePos[(int)iTempNumber];
+                    this.bln5BFirstUseDesiredPos[iTempNumber] = false;
+                    this.lng5BDesiredPos[iTempNumber] = this.lng5BMovePos[iTempNumber];
                     if (this.ShrLanguage == 0)
                     {
-                        this.tStuCurrStatus[(int)iTempNumber].Text = this.StrAxisNameCh[(int)iTempNumber] + "状态：向目标位置移动中...";
+                        this.tStuCurrStatus[iTempNumber].Text = this.StrAxisNameCh[iTempNumber] + "状态：向目标位置移动中...";
                     }
                     else
                     {
-                        this.tStuCurrStatus[(int)iTempNumber].Text = "Status of " + this.StrAxisNameEn[(int)iTempNumber] + " axis: Heading toward target position...";
+                        this.tStuCurrStatus[iTempNumber].Text = "Status of " + this.StrAxisNameEn[iTempNumber] + " axis: Heading toward target position...";
                     }
                     // Move type 4 marks a run to target, and ShrStabNumb restarts at 0 for this
                     // move.
-                    this.shr5BMoveType[(int)iTempNumber] = 4;
-                    this.ShrStabNumb[(int)iTempNumber] = 0;
+                    this.shr5BMoveType[iTempNumber] = 4;
+                    this.ShrStabNumb[iTempNumber] = 0;
                 }
                 iTempNumber += 1;
             }
             this.BtnStop.Focus();
-            this.Delay5B(10000000L, array4);
+            this.Delay5B(10000000L, shrUseAxis);
             this.Timer5B.Start();
         }
 
@@ -220,8 +218,8 @@ namespace VALVANEX
         private void BtnFixAdd_Click(object sender, EventArgs e)
         {
             short iTempNumber;
-            short[] array = new short[6];
-            long[] array2 = new long[6];
+            short[] shrUseAxis = new short[6];
+            long[] lngMove = new long[6];
             if (!this.bln5BConnect)
             {
                 if (this.ShrLanguage == 0)
@@ -236,22 +234,21 @@ namespace VALVANEX
             }
             for (iTempNumber = 0; iTempNumber < 6; iTempNumber += 1)
             {
-                if (this.int5BAxisType[(int)iTempNumber] != 0 && this.ChkAxis[(int)iTempNumber].Checked)
+                if (this.int5BAxisType[iTempNumber] != 0 && this.ChkAxis[iTempNumber].Checked)
                 {
-                    array[(int)iTempNumber] = 1;
-                    NumericUpDown numericUpDown = this.NudAddOrSubValue[(int)iTempNumber];
+                    shrUseAxis[iTempNumber] = 1;
                     // The box's Value is used, not its Text, and is rounded to a whole number.
-                    array2[(int)iTempNumber] = Convert.ToInt64(numericUpDown.Value);
+                    lngMove[iTempNumber] = Convert.ToInt64(this.NudAddOrSubValue[iTempNumber].Value);
                 }
             }
-            this.FixValueChange(array, array2, 1, this.lng5BInitialSpeed, this.lng5BMaxSpeed);
+            this.FixValueChange(shrUseAxis, lngMove, 1, this.lng5BInitialSpeed, this.lng5BMaxSpeed);
         }
 
         private void BtnFixSub_Click(object sender, EventArgs e)
         {
             short iTempNumber;
-            short[] array = new short[6];
-            long[] array2 = new long[6];
+            short[] shrUseAxis = new short[6];
+            long[] lngMove = new long[6];
             if (!this.bln5BConnect)
             {
                 if (this.ShrLanguage == 0)
@@ -266,15 +263,14 @@ namespace VALVANEX
             }
             for (iTempNumber = 0; iTempNumber < 6; iTempNumber += 1)
             {
-                if (this.int5BAxisType[(int)iTempNumber] != 0 && this.ChkAxis[(int)iTempNumber].Checked)
+                if (this.int5BAxisType[iTempNumber] != 0 && this.ChkAxis[iTempNumber].Checked)
                 {
-                    array[(int)iTempNumber] = 1;
-                    NumericUpDown numericUpDown = this.NudAddOrSubValue[(int)iTempNumber];
+                    shrUseAxis[iTempNumber] = 1;
                     // Same value rule as in BtnFixAdd_Click.
-                    array2[(int)iTempNumber] = Convert.ToInt64(numericUpDown.Value);
+                    lngMove[iTempNumber] = Convert.ToInt64(this.NudAddOrSubValue[iTempNumber].Value);
                 }
             }
-            this.FixValueChange(array, array2, -1, this.lng5BInitialSpeed, this.lng5BMaxSpeed);
+            this.FixValueChange(shrUseAxis, lngMove, -1, this.lng5BInitialSpeed, this.lng5BMaxSpeed);
         }
 
         /// <summary>
@@ -294,10 +290,10 @@ namespace VALVANEX
         private void BtnFreeIncrease_Click(object sender, EventArgs e)
         {
             short iTempNumber;
-            double num;
-            double num2 = 0.0;
-            long[] num3 = new long[6];
-            short[] array = new short[6];
+            double dblUnitsPerPulse;
+            double dblCurrPos = 0.0;
+            long[] lngCommandPos = new long[6];
+            short[] shrUseAxis = new short[6];
             if (!this.bln5BConnect)
             {
                 if (this.ShrLanguage == 0)
@@ -312,10 +308,10 @@ namespace VALVANEX
             }
             for (iTempNumber = 0; iTempNumber < 6; iTempNumber += 1)
             {
-                if (this.int5BAxisType[(int)iTempNumber] != 0 && this.ChkAxis[(int)iTempNumber].Checked)
+                if (this.int5BAxisType[iTempNumber] != 0 && this.ChkAxis[iTempNumber].Checked)
                 {
-                    this.shr5BAxisMoveStatus[(int)iTempNumber] = LTSMC.smc_check_done(this._ConnectNo, (ushort)iTempNumber);
-                    if (this.shr5BAxisMoveStatus[(int)iTempNumber] == 0 || this.shr5BMoveType[(int)iTempNumber] != 0)
+                    this.shr5BAxisMoveStatus[iTempNumber] = LTSMC.smc_check_done(this._ConnectNo, (ushort)iTempNumber);
+                    if (this.shr5BAxisMoveStatus[iTempNumber] == 0 || this.shr5BMoveType[iTempNumber] != 0)
                     {
                         if (this.ShrLanguage == 0)
                         {
@@ -329,11 +325,11 @@ namespace VALVANEX
             }
             for (iTempNumber = 0; iTempNumber < 6; iTempNumber += 1)
             {
-                if (this.int5BAxisType[(int)iTempNumber] != 0 && this.ChkAxis[(int)iTempNumber].Checked)
+                if (this.int5BAxisType[iTempNumber] != 0 && this.ChkAxis[iTempNumber].Checked)
                 {
-                    array[(int)iTempNumber] = 1;
-                    LTSMC.smc_get_position_unit(this._ConnectNo, (ushort)iTempNumber, ref num2);
-                    num3[(int)iTempNumber] = Convert.ToInt64(num2 * this.dbl5BPulseEquivalent[(int)iTempNumber]);
+                    shrUseAxis[iTempNumber] = 1;
+                    LTSMC.smc_get_position_unit(this._ConnectNo, (ushort)iTempNumber, ref dblCurrPos);
+                    lngCommandPos[iTempNumber] = Convert.ToInt64(dblCurrPos * this.dbl5BPulseEquivalent[iTempNumber]);
                 }
             }
             this.bln5BStop = false;
@@ -342,45 +338,45 @@ namespace VALVANEX
             iTempNumber = 0;
             while (iTempNumber < 6)
             {
-                if (this.int5BAxisType[(int)iTempNumber] != 0 && this.ChkAxis[(int)iTempNumber].Checked)
+                if (this.int5BAxisType[iTempNumber] != 0 && this.ChkAxis[iTempNumber].Checked)
                 {
-                    num = 1.0 / this.dbl5BPulseEquivalent[(int)iTempNumber];
+                    dblUnitsPerPulse = 1.0 / this.dbl5BPulseEquivalent[iTempNumber];
                     // Free moves use S-curve parameter 0.0 and a stop speed equal to the start
                     // speed, where run and homing use 100.0. The decel stop time is set to 0.1.
                     LTSMC.smc_set_s_profile(this._ConnectNo, (ushort)iTempNumber, 0, 0.0);
-                    LTSMC.smc_set_profile_unit(this._ConnectNo, (ushort)iTempNumber, (double)this.lng5BInitialSpeed[(int)iTempNumber] * num, (double)this.lng5BMaxSpeed[(int)iTempNumber] * num, 0.2, 0.1, (double)this.lng5BInitialSpeed[(int)iTempNumber] * num);
+                    LTSMC.smc_set_profile_unit(this._ConnectNo, (ushort)iTempNumber, this.lng5BInitialSpeed[iTempNumber] * dblUnitsPerPulse, this.lng5BMaxSpeed[iTempNumber] * dblUnitsPerPulse, 0.2, 0.1, this.lng5BInitialSpeed[iTempNumber] * dblUnitsPerPulse);
                     LTSMC.smc_set_dec_stop_time(this._ConnectNo, (ushort)iTempNumber, 0.1);
                     // The distance is the remaining travel, (lng5BTotalTravel - current pulses) /
                     // pulse equivalent. Example: travel 50000, position 20000, pulse equivalent
                     // 1000 gives 30 units.
-                    LTSMC.smc_pmove_unit(this._ConnectNo, (ushort)iTempNumber, ((double)this.lng5BTotalTravel[(int)iTempNumber] - num3[(int)iTempNumber]) * num, 0);
+                    LTSMC.smc_pmove_unit(this._ConnectNo, (ushort)iTempNumber, ((double)this.lng5BTotalTravel[iTempNumber] - lngCommandPos[iTempNumber]) * dblUnitsPerPulse, 0);
                     if (this.ShrLanguage == 0)
                     {
-                        this.tStuCurrStatus[(int)iTempNumber].Text = this.StrAxisNameCh[(int)iTempNumber] + "状态：向前移动中...";
+                        this.tStuCurrStatus[iTempNumber].Text = this.StrAxisNameCh[iTempNumber] + "状态：向前移动中...";
                     }
                     else
                     {
-                        this.tStuCurrStatus[(int)iTempNumber].Text = "Status of " + this.StrAxisNameEn[(int)iTempNumber] + " axis: Moving forward...";
+                        this.tStuCurrStatus[iTempNumber].Text = "Status of " + this.StrAxisNameEn[iTempNumber] + " axis: Moving forward...";
                     }
                     // Move type 3 marks a free move, and BtnFreeDecrease_Click uses the same
                     // value.
-                    this.shr5BMoveType[(int)iTempNumber] = 3;
-                    this.bln5BFirstUseDesiredPos[(int)iTempNumber] = true;
+                    this.shr5BMoveType[iTempNumber] = 3;
+                    this.bln5BFirstUseDesiredPos[iTempNumber] = true;
                 }
                 iTempNumber += 1;
             }
             this.BtnStop.Focus();
-            this.Delay5B(10000000L, array);
+            this.Delay5B(10000000L, shrUseAxis);
             this.Timer5B.Start();
         }
 
         private void BtnFreeDecrease_Click(object sender, EventArgs e)
         {
             short iTempNumber;
-            double num = 0.0;
-            long[] array = new long[6];
-            double[] array2 = new double[6];
-            short[] array3 = new short[6];
+            double dblCurrPos = 0.0;
+            long[] lngCommandPos = new long[6];
+            double[] dblUnitsPerPulse = new double[6];
+            short[] shrUseAxis = new short[6];
             if (!this.bln5BConnect)
             {
                 if (this.ShrLanguage == 0)
@@ -395,10 +391,10 @@ namespace VALVANEX
             }
             for (iTempNumber = 0; iTempNumber < 6; iTempNumber += 1)
             {
-                if (this.int5BAxisType[(int)iTempNumber] != 0 && this.ChkAxis[(int)iTempNumber].Checked)
+                if (this.int5BAxisType[iTempNumber] != 0 && this.ChkAxis[iTempNumber].Checked)
                 {
-                    this.shr5BAxisMoveStatus[(int)iTempNumber] = LTSMC.smc_check_done(this._ConnectNo, (ushort)iTempNumber);
-                    if (this.shr5BAxisMoveStatus[(int)iTempNumber] == 0 || this.shr5BMoveType[(int)iTempNumber] != 0)
+                    this.shr5BAxisMoveStatus[iTempNumber] = LTSMC.smc_check_done(this._ConnectNo, (ushort)iTempNumber);
+                    if (this.shr5BAxisMoveStatus[iTempNumber] == 0 || this.shr5BMoveType[iTempNumber] != 0)
                     {
                         if (this.ShrLanguage == 0)
                         {
@@ -412,12 +408,12 @@ namespace VALVANEX
             }
             for (iTempNumber = 0; iTempNumber < 6; iTempNumber += 1)
             {
-                if (this.int5BAxisType[(int)iTempNumber] != 0 && this.ChkAxis[(int)iTempNumber].Checked)
+                if (this.int5BAxisType[iTempNumber] != 0 && this.ChkAxis[iTempNumber].Checked)
                 {
-                    array3[(int)iTempNumber] = 1;
-                    LTSMC.smc_get_position_unit(this._ConnectNo, (ushort)iTempNumber, ref num);
-                    array[(int)iTempNumber] = Convert.ToInt64(num * this.dbl5BPulseEquivalent[(int)iTempNumber]);
-                    array2[(int)iTempNumber] = 1.0 / this.dbl5BPulseEquivalent[(int)iTempNumber];
+                    shrUseAxis[iTempNumber] = 1;
+                    LTSMC.smc_get_position_unit(this._ConnectNo, (ushort)iTempNumber, ref dblCurrPos);
+                    lngCommandPos[iTempNumber] = Convert.ToInt64(dblCurrPos * this.dbl5BPulseEquivalent[iTempNumber]);
+                    dblUnitsPerPulse[iTempNumber] = 1.0 / this.dbl5BPulseEquivalent[iTempNumber];
                 }
             }
             this.bln5BStop = false;
@@ -426,37 +422,37 @@ namespace VALVANEX
             iTempNumber = 0;
             while (iTempNumber < 6)
             {
-                if (this.int5BAxisType[(int)iTempNumber] != 0 && this.ChkAxis[(int)iTempNumber].Checked)
+                if (this.int5BAxisType[iTempNumber] != 0 && this.ChkAxis[iTempNumber].Checked)
                 {
                     LTSMC.smc_set_s_profile(this._ConnectNo, (ushort)iTempNumber, 0, 0.0);
-                    LTSMC.smc_set_profile_unit(this._ConnectNo, (ushort)iTempNumber, (double)this.lng5BInitialSpeed[(int)iTempNumber] * array2[(int)iTempNumber], (double)this.lng5BMaxSpeed[(int)iTempNumber] * array2[(int)iTempNumber], 0.2, 0.1, (double)this.lng5BInitialSpeed[(int)iTempNumber] * array2[(int)iTempNumber]);
+                    LTSMC.smc_set_profile_unit(this._ConnectNo, (ushort)iTempNumber, this.lng5BInitialSpeed[iTempNumber] * dblUnitsPerPulse[iTempNumber], this.lng5BMaxSpeed[iTempNumber] * dblUnitsPerPulse[iTempNumber], 0.2, 0.1, this.lng5BInitialSpeed[iTempNumber] * dblUnitsPerPulse[iTempNumber]);
                     LTSMC.smc_set_dec_stop_time(this._ConnectNo, (ushort)iTempNumber, 0.1);
                     // Type 3 axes and grating axes move back by the full travel length. Other axes
                     // move back by their current position, which brings them to 0. Example:
                     // position 20000 pulses with pulse equivalent 1000 gives -20 units.
-                    if (this.int5BAxisType[(int)iTempNumber] == 3 || this.shr5BGratingRuler[(int)iTempNumber] == 1)
+                    if (this.int5BAxisType[iTempNumber] == 3 || this.shr5BGratingRuler[iTempNumber] == 1)
                     {
-                        LTSMC.smc_pmove_unit(this._ConnectNo, (ushort)iTempNumber, -(double)this.lng5BTotalTravel[(int)iTempNumber] * array2[(int)iTempNumber], 0);
+                        LTSMC.smc_pmove_unit(this._ConnectNo, (ushort)iTempNumber, -this.lng5BTotalTravel[iTempNumber] * dblUnitsPerPulse[iTempNumber], 0);
                     }
                     else
                     {
-                        LTSMC.smc_pmove_unit(this._ConnectNo, (ushort)iTempNumber, -(double)array[(int)iTempNumber] * array2[(int)iTempNumber], 0);
+                        LTSMC.smc_pmove_unit(this._ConnectNo, (ushort)iTempNumber, -lngCommandPos[iTempNumber] * dblUnitsPerPulse[iTempNumber], 0);
                     }
                     if (this.ShrLanguage == 0)
                     {
-                        this.tStuCurrStatus[(int)iTempNumber].Text = this.StrAxisNameCh[(int)iTempNumber] + "状态：向后移动中...";
+                        this.tStuCurrStatus[iTempNumber].Text = this.StrAxisNameCh[iTempNumber] + "状态：向后移动中...";
                     }
                     else
                     {
-                        this.tStuCurrStatus[(int)iTempNumber].Text = "Status of " + this.StrAxisNameEn[(int)iTempNumber] + " axis: Moving backward...";
+                        this.tStuCurrStatus[iTempNumber].Text = "Status of " + this.StrAxisNameEn[iTempNumber] + " axis: Moving backward...";
                     }
-                    this.shr5BMoveType[(int)iTempNumber] = 3;
-                    this.bln5BFirstUseDesiredPos[(int)iTempNumber] = true;
+                    this.shr5BMoveType[iTempNumber] = 3;
+                    this.bln5BFirstUseDesiredPos[iTempNumber] = true;
                 }
                 iTempNumber += 1;
             }
             this.BtnStop.Focus();
-            this.Delay5B(10000000L, array3);
+            this.Delay5B(10000000L, shrUseAxis);
             this.Timer5B.Start();
         }
 
@@ -466,11 +462,11 @@ namespace VALVANEX
         /// </summary>
         private void BtnGratingReturnZero_Click(object sender, EventArgs e)
         {
-            double num = 0.1;
-            ushort num2 = 0;
-            ushort num3 = 2;
+            double dbHomeVel = 0.1;
+            ushort uMode = 0;
+            ushort usEncoder = 2;
             short iTempNumber;
-            short[] array = new short[6];
+            short[] shrUseAxis = new short[6];
             if (!this.bln5BConnect)
             {
                 if (this.ShrLanguage == 0)
@@ -486,10 +482,10 @@ namespace VALVANEX
             iTempNumber = 0;
             while (iTempNumber < 6)
             {
-                if (this.int5BAxisType[(int)iTempNumber] != 0 && this.ChkAxis[(int)iTempNumber].Checked)
+                if (this.int5BAxisType[iTempNumber] != 0 && this.ChkAxis[iTempNumber].Checked)
                 {
-                    this.shr5BAxisMoveStatus[(int)iTempNumber] = LTSMC.smc_check_done(this._ConnectNo, (ushort)iTempNumber);
-                    if (this.shr5BAxisMoveStatus[(int)iTempNumber] == 0 || this.shr5BMoveType[(int)iTempNumber] != 0)
+                    this.shr5BAxisMoveStatus[iTempNumber] = LTSMC.smc_check_done(this._ConnectNo, (ushort)iTempNumber);
+                    if (this.shr5BAxisMoveStatus[iTempNumber] == 0 || this.shr5BMoveType[iTempNumber] != 0)
                     {
                         if (this.ShrLanguage == 0)
                         {
@@ -499,7 +495,7 @@ namespace VALVANEX
                         MessageBox.Show("Movement axis is running, pls wait.", "Prompt", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
-                    else if (this.shr5BGratingRuler[(int)iTempNumber] == 0)
+                    else if (this.shr5BGratingRuler[iTempNumber] == 0)
                     {
                         if (this.ShrLanguage == 0)
                         {
@@ -522,41 +518,41 @@ namespace VALVANEX
             iTempNumber = 0;
             while (iTempNumber < 6)
             {
-                if (this.int5BAxisType[(int)iTempNumber] != 0 && this.ChkAxis[(int)iTempNumber].Checked)
+                if (this.int5BAxisType[iTempNumber] != 0 && this.ChkAxis[iTempNumber].Checked)
                 {
-                    array[(int)iTempNumber] = 1;
-                    double num4 = 1.0 / this.dbl5BPulseEquivalent[(int)iTempNumber];
+                    shrUseAxis[iTempNumber] = 1;
+                    double dblUnitsPerPulse = 1.0 / this.dbl5BPulseEquivalent[iTempNumber];
                     // Type 2 axes home with mode 8, all other types with mode 5.
-                    if (this.int5BAxisType[(int)iTempNumber] == 2)
+                    if (this.int5BAxisType[iTempNumber] == 2)
                     {
-                        LTSMC.smc_set_homemode(this._ConnectNo, (ushort)iTempNumber, num2, 1.0, 8, 0);
+                        LTSMC.smc_set_homemode(this._ConnectNo, (ushort)iTempNumber, uMode, 1.0, 8, 0);
                     }
                     else
                     {
-                        LTSMC.smc_set_homemode(this._ConnectNo, (ushort)iTempNumber, num2, 1.0, 5, 0);
+                        LTSMC.smc_set_homemode(this._ConnectNo, (ushort)iTempNumber, uMode, 1.0, 5, 0);
                     }
                     // The home offset lng5BGratingOffset is stored in pulses and converted to
                     // units. For example, 500 with pulse equivalent 100 gives 5.
-                    LTSMC.smc_set_home_position_unit(this._ConnectNo, (ushort)iTempNumber, num3, (double)this.lng5BGratingOffset[(int)iTempNumber] * num4);
-                    LTSMC.smc_set_home_profile_unit(this._ConnectNo, (ushort)iTempNumber, (double)this.lng5BInitialSpeed[(int)iTempNumber] * num4, (double)this.lng5BMaxSpeed[(int)iTempNumber] * num4, num, 0.0);
-                    LTSMC.smc_set_profile_unit(this._ConnectNo, (ushort)iTempNumber, (double)this.lng5BInitialSpeed[(int)iTempNumber] * num4, (double)this.lng5BMaxSpeed[(int)iTempNumber] * num4, 0.2, 0.1, 100.0);
+                    LTSMC.smc_set_home_position_unit(this._ConnectNo, (ushort)iTempNumber, usEncoder, this.lng5BGratingOffset[iTempNumber] * dblUnitsPerPulse);
+                    LTSMC.smc_set_home_profile_unit(this._ConnectNo, (ushort)iTempNumber, this.lng5BInitialSpeed[iTempNumber] * dblUnitsPerPulse, this.lng5BMaxSpeed[iTempNumber] * dblUnitsPerPulse, dbHomeVel, 0.0);
+                    LTSMC.smc_set_profile_unit(this._ConnectNo, (ushort)iTempNumber, this.lng5BInitialSpeed[iTempNumber] * dblUnitsPerPulse, this.lng5BMaxSpeed[iTempNumber] * dblUnitsPerPulse, 0.2, 0.1, 100.0);
                     LTSMC.smc_home_move(this._ConnectNo, (ushort)iTempNumber);
                     if (this.ShrLanguage == 0)
                     {
-                        this.tStuCurrStatus[(int)iTempNumber].Text = this.StrAxisNameCh[(int)iTempNumber] + "状态：光栅尺归零中...";
+                        this.tStuCurrStatus[iTempNumber].Text = this.StrAxisNameCh[iTempNumber] + "状态：光栅尺归零中...";
                     }
                     else
                     {
-                        this.tStuCurrStatus[(int)iTempNumber].Text = "Status of " + this.StrAxisNameEn[(int)iTempNumber] + " axis: Grating ruler is returning to zero...";
+                        this.tStuCurrStatus[iTempNumber].Text = "Status of " + this.StrAxisNameEn[iTempNumber] + " axis: Grating ruler is returning to zero...";
                     }
                     // Move type 1 marks grating homing.
-                    this.shr5BMoveType[(int)iTempNumber] = 1;
-                    this.ShrStabNumb[(int)iTempNumber] = 0;
+                    this.shr5BMoveType[iTempNumber] = 1;
+                    this.ShrStabNumb[iTempNumber] = 0;
                 }
                 iTempNumber += 1;
             }
             this.BtnStop.Focus();
-            this.Delay5B(10000000L, array);
+            this.Delay5B(10000000L, shrUseAxis);
             this.Timer5B.Start();
         }
 
@@ -567,7 +563,7 @@ namespace VALVANEX
         private void BtnLimitReturnZero_Click(object sender, EventArgs e)
         {
             short iTempNumber;
-            short[] array = new short[6];
+            short[] shrUseAxis = new short[6];
             if (!this.bln5BConnect)
             {
                 if (this.ShrLanguage == 0)
@@ -582,12 +578,12 @@ namespace VALVANEX
             }
             for (iTempNumber = 0; iTempNumber < 6; iTempNumber += 1)
             {
-                if (this.int5BAxisType[(int)iTempNumber] != 0 && this.ChkAxis[(int)iTempNumber].Checked)
+                if (this.int5BAxisType[iTempNumber] != 0 && this.ChkAxis[iTempNumber].Checked)
                 {
-                    array[(int)iTempNumber] = 1;
+                    shrUseAxis[iTempNumber] = 1;
                 }
             }
-            this.LimitReturnZero(array);
+            this.LimitReturnZero(shrUseAxis);
         }
     }
 }
