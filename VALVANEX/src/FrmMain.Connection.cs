@@ -20,11 +20,11 @@ namespace VALVANEX
         /// </summary>
         private short Check34orSPProject()
         {
-            int num = -1;
-            short num3;
-            double[] array = new double[6];
-            string[] array2 = new string[6];
-            long num4 = 0L;
+            int row = -1;
+            short shrAxis;
+            double[] dblCurrentPos = new double[6];
+            string[] strAxisName = new string[6];
+            long lngPosition = 0L;
             // The total cycle count must be numeric and positive before the grid is inspected.
             if (!IsNumber(TxtTotalCycle.Text))
             {
@@ -52,25 +52,25 @@ namespace VALVANEX
             }
             else
             {
-                // array2 holds the axis names used in the limit messages, in the current language,
+                // strAxisName holds the axis names used in the limit messages, in the current language,
                 // indexed 0 to 5 as X, Y, Z, R, T1, T2.
                 if (ShrLanguage == 0)
                 {
-                    array2[0] = "X轴";
-                    array2[1] = "Y轴";
-                    array2[2] = "Z轴";
-                    array2[3] = "R轴";
-                    array2[4] = "T1轴";
-                    array2[5] = "T2轴";
+                    strAxisName[0] = "X轴";
+                    strAxisName[1] = "Y轴";
+                    strAxisName[2] = "Z轴";
+                    strAxisName[3] = "R轴";
+                    strAxisName[4] = "T1轴";
+                    strAxisName[5] = "T2轴";
                 }
                 else
                 {
-                    array2[0] = "X-Axis";
-                    array2[1] = "Y-Axis";
-                    array2[2] = "Z-Axis";
-                    array2[3] = "R-Axis";
-                    array2[4] = "T1-Axis";
-                    array2[5] = "T2-Axis";
+                    strAxisName[0] = "X-Axis";
+                    strAxisName[1] = "Y-Axis";
+                    strAxisName[2] = "Z-Axis";
+                    strAxisName[3] = "R-Axis";
+                    strAxisName[4] = "T1-Axis";
+                    strAxisName[5] = "T2-Axis";
                 }
                 short i;
                 for (i = 0; i < 6; i++)
@@ -102,22 +102,22 @@ namespace VALVANEX
                         return -1;
                     }
                 }
-                // Columns 1, 2, 4, 5, 6 and 9 must be filled; num keeps the 1-based index of the
+                // Columns 1, 2, 4, 5, 6 and 9 must be filled; row keeps the 1-based index of the
                 // first row that has a blank.
                 for (i = 0; i < GrdProject.RowCount; i++)
                 {
                     if (GrdProject.Rows[i].Cells[1].Value.ToString() == "" || GrdProject.Rows[i].Cells[2].Value.ToString() == "" || GrdProject.Rows[i].Cells[4].Value.ToString() == "" || GrdProject.Rows[i].Cells[5].Value.ToString() == "" || GrdProject.Rows[i].Cells[6].Value.ToString() == "" || GrdProject.Rows[i].Cells[9].Value.ToString() == "")
                     {
-                        if (num == -1)
+                        if (row == -1)
                         {
-                            num = i + 1;
+                            row = i + 1;
                         }
                     }
                     else
                     {
-                        // The first complete row after a blank row fails immediately, since num
+                        // The first complete row after a blank row fails immediately, since row
                         // (blank index + 1) is then at most i.
-                        if (num != -1 && num <= i)
+                        if (row != -1 && row <= i)
                         {
                             if (ShrLanguage == 0)
                             {
@@ -148,9 +148,9 @@ namespace VALVANEX
                         }
                     }
                 }
-                // After the loop i equals RowCount, and num is at most RowCount whenever it was
+                // After the loop i equals RowCount, and row is at most RowCount whenever it was
                 // set. So any blank row at all fails here, including trailing blank rows.
-                if (num != -1 && num <= i)
+                if (row != -1 && row <= i)
                 {
                     if (ShrLanguage == 0)
                     {
@@ -214,15 +214,15 @@ namespace VALVANEX
                         {
                             if (CboInitPos[i].Text == "限  位  归  零" || CboInitPos[i].Text == "Return to Zero")
                             {
-                                array[i] = 0.0;
+                                dblCurrentPos[i] = 0.0;
                             }
                             else if (sC3U1.GetUnit(i) == 2)
                             {
-                                array[i] = (double)sC3U1.GetCurrentStep(i);
+                                dblCurrentPos[i] = sC3U1.GetCurrentStep(i);
                             }
                             else
                             {
-                                array[i] = sC3U1.GetCurrentPosition(i);
+                                dblCurrentPos[i] = sC3U1.GetCurrentPosition(i);
                             }
                         }
                     }
@@ -230,64 +230,63 @@ namespace VALVANEX
                     {
                         if (CboInitPos[i].Text == "限  位  归  零" || CboInitPos[i].Text == "Return to Zero")
                         {
-                            array[i] = 0.0;
+                            dblCurrentPos[i] = 0.0;
                         }
                         else
                         {
-                            SPU1.GetPosition(i, ref num4);
-                            array[i] = (double)num4;
+                            SPU1.GetPosition(i, ref lngPosition);
+                            dblCurrentPos[i] = lngPosition;
                         }
                     }
                 }
-                // num3 starts at -1 and is only set when a row's axis name matches one of the
+                // shrAxis starts at -1 and is only set when a row's axis name matches one of the
                 // cases.
-                num3 = -1;
-                num = 0;
+                shrAxis = -1;
+                row = 0;
                 // The sequence is replayed once per total cycle, so the accumulated positions
-                // cover the whole run. num is reused here as the cycle counter after its blank-row
+                // cover the whole run. row is reused here as the cycle counter after its blank-row
                 // role has ended.
-                while ((long)num < Convert.ToInt64(TxtTotalCycle.Text))
+                while (row < Convert.ToInt64(TxtTotalCycle.Text))
                 {
                     for (i = 0; i < GrdProject.RowCount; i++)
                     {
-                        // An axis name that matches no case leaves num3 unchanged, so the checks
+                        // An axis name that matches no case leaves shrAxis unchanged, so the checks
                         // below use the axis from the previous row.
-                        string text = GrdProject.Rows[i].Cells[1].Value.ToString();
-                        switch (text)
+                        switch (GrdProject.Rows[i].Cells[1].Value.ToString())
                         {
                             case "X轴":
                             case "X-Axis":
-                                num3 = 0;
+                                shrAxis = 0;
                                 // Each row moves its axis by step (column 2) times repeat count
                                 // (column 6). For example, a start of 100, a step of 50 and 3
                                 // repeats give 250 after one pass; with a total cycle count of 2
                                 // the row runs again and gives 400.
-                                array[0] = array[0] + Convert.ToDouble(GrdProject.Rows[i].Cells[2].Value) * (double)Convert.ToInt64(GrdProject.Rows[i].Cells[6].Value);
+                                dblCurrentPos[0] = dblCurrentPos[0] + Convert.ToDouble(GrdProject.Rows[i].Cells[2].Value) * Convert.ToInt64(GrdProject.Rows[i].Cells[6].Value);
                                 break;
                             case "Y轴":
                             case "Y-Axis":
-                                num3 = 1;
-                                array[1] = array[1] + Convert.ToDouble(GrdProject.Rows[i].Cells[2].Value) * (double)Convert.ToInt64(GrdProject.Rows[i].Cells[6].Value);
+                                shrAxis = 1;
+                                dblCurrentPos[1] = dblCurrentPos[1] + Convert.ToDouble(GrdProject.Rows[i].Cells[2].Value) * Convert.ToInt64(GrdProject.Rows[i].Cells[6].Value);
                                 break;
                             case "Z轴":
                             case "Z-Axis":
-                                num3 = 2;
-                                array[2] = array[2] + Convert.ToDouble(GrdProject.Rows[i].Cells[2].Value) * (double)Convert.ToInt64(GrdProject.Rows[i].Cells[6].Value);
+                                shrAxis = 2;
+                                dblCurrentPos[2] = dblCurrentPos[2] + Convert.ToDouble(GrdProject.Rows[i].Cells[2].Value) * Convert.ToInt64(GrdProject.Rows[i].Cells[6].Value);
                                 break;
                             case "R轴":
                             case "R-Axis":
-                                num3 = 3;
-                                array[3] = array[3] + Convert.ToDouble(GrdProject.Rows[i].Cells[2].Value) * (double)Convert.ToInt64(GrdProject.Rows[i].Cells[6].Value);
+                                shrAxis = 3;
+                                dblCurrentPos[3] = dblCurrentPos[3] + Convert.ToDouble(GrdProject.Rows[i].Cells[2].Value) * Convert.ToInt64(GrdProject.Rows[i].Cells[6].Value);
                                 break;
                             case "T1轴":
                             case "T1-Axis":
-                                num3 = 4;
-                                array[4] = array[4] + Convert.ToDouble(GrdProject.Rows[i].Cells[2].Value) * (double)Convert.ToInt64(GrdProject.Rows[i].Cells[6].Value);
+                                shrAxis = 4;
+                                dblCurrentPos[4] = dblCurrentPos[4] + Convert.ToDouble(GrdProject.Rows[i].Cells[2].Value) * Convert.ToInt64(GrdProject.Rows[i].Cells[6].Value);
                                 break;
                             case "T2轴":
                             case "T2-Axis":
-                                num3 = 5;
-                                array[5] = array[5] + Convert.ToDouble(GrdProject.Rows[i].Cells[2].Value) * (double)Convert.ToInt64(GrdProject.Rows[i].Cells[6].Value);
+                                shrAxis = 5;
+                                dblCurrentPos[5] = dblCurrentPos[5] + Convert.ToDouble(GrdProject.Rows[i].Cells[2].Value) * Convert.ToInt64(GrdProject.Rows[i].Cells[6].Value);
                                 break;
                         }
                         // Limits are checked after every row of every cycle, not only at the end,
@@ -297,15 +296,15 @@ namespace VALVANEX
                         {
                             // An axis used in the sequence must also be configured, even when no
                             // initial position was required for it.
-                            if (sC3U1.GetType((short)num3) == 0)
+                            if (sC3U1.GetType(shrAxis) == 0)
                             {
                                 if (ShrLanguage == 0)
                                 {
-                                    MessageBox.Show(StrAxisNameCh[(int)num3] + "的参数未设置，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    MessageBox.Show(StrAxisNameCh[shrAxis] + "的参数未设置，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 }
                                 else
                                 {
-                                    MessageBox.Show("Parameters of " + StrAxisNameEn[(int)num3] + " axis not set, pls modify.", "Prompt", MessageBoxButtons.OK);
+                                    MessageBox.Show("Parameters of " + StrAxisNameEn[shrAxis] + " axis not set, pls modify.", "Prompt", MessageBoxButtons.OK);
                                 }
                                 return -1;
                             }
@@ -315,83 +314,83 @@ namespace VALVANEX
                             // negative/positive travel window. Type 2 with a non-zero offset only
                             // has a lower bound of 0. Type 2 with a zero offset of 0 matches
                             // neither branch and is not range-checked here.
-                            if (sC3U1.GetType((short)num3) == 4 || ((sC3U1.GetType((short)num3) == 1 || sC3U1.GetType((short)num3) == 3) && sC3U1.GetZeroOffset((short)num3) == 0L))
+                            if (sC3U1.GetType(shrAxis) == 4 || ((sC3U1.GetType(shrAxis) == 1 || sC3U1.GetType(shrAxis) == 3) && sC3U1.GetZeroOffset(shrAxis) == 0L))
                             {
-                                if (sC3U1.GetUnit((short)num3) == 2)
+                                if (sC3U1.GetUnit(shrAxis) == 2)
                                 {
                                     // With unit 2, positions are step counts, so travel is divided
                                     // by the pulse equivalent to compare in steps. For example, a
                                     // travel of 50000 with an equivalent of 2.5 gives a limit of
                                     // 20000 steps.
-                                    if (array[num3] > sC3U1.GetTravel((short)num3) / sC3U1.GetPulseEquivalent((short)num3) || array[num3] < 0.0)
+                                    if (dblCurrentPos[shrAxis] > sC3U1.GetTravel(shrAxis) / sC3U1.GetPulseEquivalent(shrAxis) || dblCurrentPos[shrAxis] < 0.0)
                                     {
                                         if (ShrLanguage == 0)
                                         {
-                                            MessageBox.Show(array2[(int)num3] + "的最终运动位置超过最大行程或零位，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                            MessageBox.Show(strAxisName[shrAxis] + "的最终运动位置超过最大行程或零位，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         }
                                         else
                                         {
-                                            MessageBox.Show("Final motion position of Axis " + array2[(int)num3] + " exceeds max. stroke or zero position, pls modify.", "Prompt", MessageBoxButtons.OK);
+                                            MessageBox.Show("Final motion position of Axis " + strAxisName[shrAxis] + " exceeds max. stroke or zero position, pls modify.", "Prompt", MessageBoxButtons.OK);
                                         }
                                         return -1;
                                     }
                                 }
-                                else if (array[num3] > (double)sC3U1.GetTravel((short)num3) || array[num3] < 0.0)
+                                else if (dblCurrentPos[shrAxis] > sC3U1.GetTravel(shrAxis) || dblCurrentPos[shrAxis] < 0.0)
                                 {
                                     if (ShrLanguage == 0)
                                     {
-                                        MessageBox.Show(array2[(int)num3] + "的最终运动位置超过最大行程或零位，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        MessageBox.Show(strAxisName[shrAxis] + "的最终运动位置超过最大行程或零位，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     }
                                     else
                                     {
-                                        MessageBox.Show("Final motion position of Axis " + array2[(int)num3] + " exceeds max. stroke or zero position, pls modify.", "Prompt", MessageBoxButtons.OK);
+                                        MessageBox.Show("Final motion position of Axis " + strAxisName[shrAxis] + " exceeds max. stroke or zero position, pls modify.", "Prompt", MessageBoxButtons.OK);
                                     }
                                     return -1;
                                 }
                             }
-                            else if ((sC3U1.GetType((short)num3) == 3 || sC3U1.GetType((short)num3) == 1 || sC3U1.GetType((short)num3) == 2) && sC3U1.GetZeroOffset((short)num3) != 0L)
+                            else if ((sC3U1.GetType(shrAxis) == 3 || sC3U1.GetType(shrAxis) == 1 || sC3U1.GetType(shrAxis) == 2) && sC3U1.GetZeroOffset(shrAxis) != 0L)
                             {
-                                if (sC3U1.GetType((short)num3) == 3 || sC3U1.GetType((short)num3) == 1)
+                                if (sC3U1.GetType(shrAxis) == 3 || sC3U1.GetType(shrAxis) == 1)
                                 {
-                                    if (sC3U1.GetUnit((short)num3) == 2)
+                                    if (sC3U1.GetUnit(shrAxis) == 2)
                                     {
                                         // Both bounds are converted to steps as above; the
                                         // negative travel becomes the lower limit below zero.
-                                        if (array[num3] > sC3U1.GetPositiveTravel((short)num3) / sC3U1.GetPulseEquivalent((short)num3) || array[num3] < -sC3U1.GetNegativeTravel((short)num3) / sC3U1.GetPulseEquivalent((short)num3))
+                                        if (dblCurrentPos[shrAxis] > sC3U1.GetPositiveTravel(shrAxis) / sC3U1.GetPulseEquivalent(shrAxis) || dblCurrentPos[shrAxis] < -sC3U1.GetNegativeTravel(shrAxis) / sC3U1.GetPulseEquivalent(shrAxis))
                                         {
                                             if (ShrLanguage == 0)
                                             {
-                                                MessageBox.Show(array2[(int)num3] + "的最终运动位置超过正向或负向行程，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                                MessageBox.Show(strAxisName[shrAxis] + "的最终运动位置超过正向或负向行程，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                             }
                                             else
                                             {
-                                                MessageBox.Show("Final motion position of Axis " + array2[(int)num3] + " exceeds positive or negative stroke, pls modify.", "Prompt", MessageBoxButtons.OK);
+                                                MessageBox.Show("Final motion position of Axis " + strAxisName[shrAxis] + " exceeds positive or negative stroke, pls modify.", "Prompt", MessageBoxButtons.OK);
                                             }
                                             return -1;
                                         }
                                     }
-                                    else if (array[num3] > (double)sC3U1.GetPositiveTravel((short)num3) || array[num3] < (double)(-(double)sC3U1.GetNegativeTravel((short)num3)))
+                                    else if (dblCurrentPos[shrAxis] > sC3U1.GetPositiveTravel(shrAxis) || dblCurrentPos[shrAxis] < -(double)sC3U1.GetNegativeTravel(shrAxis))
                                     {
                                         if (ShrLanguage == 0)
                                         {
-                                            MessageBox.Show(array2[(int)num3] + "的最终运动位置超过正向或负向行程，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                            MessageBox.Show(strAxisName[shrAxis] + "的最终运动位置超过正向或负向行程，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         }
                                         else
                                         {
-                                            MessageBox.Show("Final motion position of Axis " + array2[(int)num3] + " exceeds positive or negative stroke, pls modify.", "Prompt", MessageBoxButtons.OK);
+                                            MessageBox.Show("Final motion position of Axis " + strAxisName[shrAxis] + " exceeds positive or negative stroke, pls modify.", "Prompt", MessageBoxButtons.OK);
                                         }
                                         return -1;
                                     }
                                 }
-                                else if (array[num3] < 0.0)
+                                else if (dblCurrentPos[shrAxis] < 0.0)
                                 {
                                     if (ShrLanguage == 0)
                                     {
-                                        MessageBox.Show(array2[(int)num3] + "的最终运动位置小于0，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        MessageBox.Show(strAxisName[shrAxis] + "的最终运动位置小于0，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     }
                                     else
                                     {
-                                        MessageBox.Show("Final motion position of Axis " + array2[(int)num3] + " is smaller than 0, pls modify.", "Prompt", MessageBoxButtons.OK);
+                                        MessageBox.Show("Final motion position of Axis " + strAxisName[shrAxis] + " is smaller than 0, pls modify.", "Prompt", MessageBoxButtons.OK);
                                     }
                                     return -1;
                                 }
@@ -399,35 +398,35 @@ namespace VALVANEX
                         }
                         else
                         {
-                            if (SPU1.GetType((short)num3) == 0)
+                            if (SPU1.GetType(shrAxis) == 0)
                             {
                                 if (ShrLanguage == 0)
                                 {
-                                    MessageBox.Show(StrAxisNameCh[(int)num3] + "的参数未设置，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    MessageBox.Show(StrAxisNameCh[shrAxis] + "的参数未设置，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 }
                                 else
                                 {
-                                    MessageBox.Show("Parameters of " + StrAxisNameEn[(int)num3] + " axis not set, pls modify.", "Prompt", MessageBoxButtons.OK);
+                                    MessageBox.Show("Parameters of " + StrAxisNameEn[shrAxis] + " axis not set, pls modify.", "Prompt", MessageBoxButtons.OK);
                                 }
                                 return -1;
                             }
                             // SPU axes are only checked against total travel; no lower bound is
                             // applied on this path.
-                            if (array[num3] > (double)SPU1.GetTotalTravel(num3))
+                            if (dblCurrentPos[shrAxis] > SPU1.GetTotalTravel(shrAxis))
                             {
                                 if (ShrLanguage == 0)
                                 {
-                                    MessageBox.Show(array2[num3] + "的最终运动位置超过最大行程，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    MessageBox.Show(strAxisName[shrAxis] + "的最终运动位置超过最大行程，请修改.", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 }
                                 else
                                 {
-                                    MessageBox.Show("Final motion position of Axis " + array2[num3] + " exceeds max. stroke, pls modify.", "Prompt", MessageBoxButtons.OK);
+                                    MessageBox.Show("Final motion position of Axis " + strAxisName[shrAxis] + " exceeds max. stroke, pls modify.", "Prompt", MessageBoxButtons.OK);
                                 }
                                 return -1;
                             }
                         }
                     }
-                    num++;
+                    row++;
                 }
                 return 1;
             }
@@ -441,34 +440,34 @@ namespace VALVANEX
                 // and the flag is cleared so a failed attempt leaves it false.
                 if (bln5BConnect)
                 {
-                    LTSMC.smc_board_close((ushort)_ConnectNo);
+                    LTSMC.smc_board_close(_ConnectNo);
                 }
                 bln5BConnect = false;
-                short num;
+                short intRtn;
                 if (sConnMode == 2)
                 {
                     // A network init that fails is retried exactly once; the second result decides
                     // the outcome.
-                    num = LTSMC.smc_board_init((ushort)_ConnectNo, 2, str5BIPAddress, 0u);
-                    if (num != 0)
+                    intRtn = LTSMC.smc_board_init(_ConnectNo, 2, str5BIPAddress, 0u);
+                    if (intRtn != 0)
                     {
-                        num = LTSMC.smc_board_init((ushort)_ConnectNo, 2, str5BIPAddress, 0u);
+                        intRtn = LTSMC.smc_board_init(_ConnectNo, 2, str5BIPAddress, 0u);
                     }
                 }
                 else if (sConnMode == 1)
                 {
-                    num = LTSMC.smc_board_init((ushort)_ConnectNo, 1, "COM" + s232Port, 115200u);
+                    intRtn = LTSMC.smc_board_init(_ConnectNo, 1, "COM" + s232Port, 115200u);
                 }
                 else
                 {
                     // Any mode other than 1 or 2 is treated as RS-485 at 9600 baud, while RS-232
                     // uses 115200.
-                    num = LTSMC.smc_board_init((ushort)_ConnectNo, 1, "COM" + s485Port, 9600u);
+                    intRtn = LTSMC.smc_board_init(_ConnectNo, 1, "COM" + s485Port, 9600u);
                 }
                 // The mode is stored even when the connection fails. Only the ini entries and the
                 // port fields wait for success.
                 shr5BConnMode = sConnMode;
-                if (num == 0)
+                if (intRtn == 0)
                 {
                     bln5BConnect = true;
                     switch (sConnMode)
@@ -485,18 +484,18 @@ namespace VALVANEX
                     Program.WritePrivateProfileString("Connect", "Mode5B", sConnMode.ToString(), strConnectFilePath);
                     // Every one of the six axes gets the same fixed setup, whether or not it is
                     // configured. An equivalent of 1.0 keeps controller units equal to pulses.
-                    for (ushort num2 = 0; num2 < 6; num2 += 1)
+                    for (ushort axis = 0; axis < 6; axis += 1)
                     {
-                        LTSMC.smc_set_emg_mode((ushort)_ConnectNo, num2, 1, 0);
-                        LTSMC.smc_set_counter_inmode((ushort)_ConnectNo, num2, 3);
-                        LTSMC.smc_set_pulse_outmode((ushort)_ConnectNo, num2, 2);
-                        LTSMC.smc_set_equiv((ushort)_ConnectNo, num2, 1.0);
-                        LTSMC.smc_set_el_home((ushort)_ConnectNo, num2, 2);
+                        LTSMC.smc_set_emg_mode(_ConnectNo, axis, 1, 0);
+                        LTSMC.smc_set_counter_inmode(_ConnectNo, axis, 3);
+                        LTSMC.smc_set_pulse_outmode(_ConnectNo, axis, 2);
+                        LTSMC.smc_set_equiv(_ConnectNo, axis, 1.0);
+                        LTSMC.smc_set_el_home(_ConnectNo, axis, 2);
                     }
-                    LTSMC.smc_write_outbit((ushort)_ConnectNo, 0, 1);
+                    LTSMC.smc_write_outbit(_ConnectNo, 0, 1);
                     // Copies the controller's parameter file to str5BFilePath. The result code is
                     // not checked; success is judged by the file existing on disk afterwards.
-                    num = LTSMC.smc_upload_file((ushort)_ConnectNo, str5BFilePath, btyParamFileName, 1);
+                    intRtn = LTSMC.smc_upload_file(_ConnectNo, str5BFilePath, btyParamFileName, 1);
                     // A missing file after the upload is reported as a permissions problem, and
                     // BlnAdmi records whether the local copy could be written.
                     if (File.Exists(str5BFilePath))
@@ -518,12 +517,12 @@ namespace VALVANEX
                     // A 15-byte buffer exactly fits the longest dotted IPv4 text, so a full-length
                     // address comes back with no terminating NUL. The trim below only runs when a
                     // NUL is present.
-                    byte[] array = new byte[15];
-                    LTSMC.smc_get_ipaddr((ushort)_ConnectNo, array);
+                    byte[] btyIpAddr = new byte[15];
+                    LTSMC.smc_get_ipaddr(_ConnectNo, btyIpAddr);
                     ASCIIEncoding asciiencoding = new ASCIIEncoding();
                     // Replaces the address used to connect with the one the controller reports,
                     // and this value is what the next network connect will use.
-                    str5BIPAddress = asciiencoding.GetString(array);
+                    str5BIPAddress = asciiencoding.GetString(btyIpAddr);
                     // IndexOf > 0 leaves the string untouched when the NUL is at index 0, so the
                     // trim only applies when at least one character precedes the first NUL.
                     if (str5BIPAddress.IndexOf("\0", 0) > 0)
@@ -611,9 +610,9 @@ namespace VALVANEX
                     TimerSP.Start();
                 }
             }
-            for (short num = 0; num < 6; num += 1)
+            for (short axis = 0; axis < 6; axis += 1)
             {
-                ChkAxis[(int)num].Enabled = bEnabled;
+                ChkAxis[axis].Enabled = bEnabled;
             }
             ChkMoveTogether.Enabled = bEnabled;
             BtnRun.Enabled = bEnabled;
@@ -640,23 +639,23 @@ namespace VALVANEX
                 // back through the setters. Start speed applies to SC10U only.
                 if (ShrSCType == 2)
                 {
-                    for (short num = 0; num < 6; num += 1)
+                    for (short axis = 0; axis < 6; axis += 1)
                     {
-                        if (sC10U1.GetType(num) != 0 && sC10U1.GetAxisConnectStatus(num))
+                        if (sC10U1.GetType(axis) != 0 && sC10U1.GetAxisConnectStatus(axis))
                         {
-                            sC10U1.SetStartSpeed(num, sC10U1.GetStartSpeed(num));
-                            sC10U1.SetRunSpeed(num, sC10U1.GetRunSpeed(num));
+                            sC10U1.SetStartSpeed(axis, sC10U1.GetStartSpeed(axis));
+                            sC10U1.SetRunSpeed(axis, sC10U1.GetRunSpeed(axis));
                         }
                     }
                     return;
                 }
                 if (ShrSCType == 3)
                 {
-                    for (short num = 0; num < 6; num += 1)
+                    for (short axis = 0; axis < 6; axis += 1)
                     {
-                        if (SPU1.GetType(num) != 0 && SPU1.GetAxisConnectStatus(num))
+                        if (SPU1.GetType(axis) != 0 && SPU1.GetAxisConnectStatus(axis))
                         {
-                            SPU1.SetRunSpeed(num, SPU1.GetRunSpeed(num));
+                            SPU1.SetRunSpeed(axis, SPU1.GetRunSpeed(axis));
                         }
                     }
                 }
@@ -669,123 +668,123 @@ namespace VALVANEX
         /// </summary>
         public void Load5BParam()
         {
-            string lpSection = "";
-            string text = "";
+            string strSection = "";
+            string strSelectedAxis = "";
             try
             {
                 // The previous selection is remembered only when the combo is visible, so that it
                 // can be restored after the items are rebuilt.
                 if (CboUseAxis.Visible)
                 {
-                    text = CboUseAxis.Text;
+                    strSelectedAxis = CboUseAxis.Text;
                 }
                 CboUseAxis.Items.Clear();
-                for (ushort num = 0; num < 6; num += 1)
+                for (ushort i = 0; i < 6; i += 1)
                 {
-                    string text2;
-                    switch (num)
+                    string strType;
+                    switch (i)
                     {
                         case 0:
-                            lpSection = "XAxis";
+                            strSection = "XAxis";
                             break;
                         case 1:
-                            lpSection = "YAxis";
+                            strSection = "YAxis";
                             break;
                         case 2:
-                            lpSection = "ZAxis";
+                            strSection = "ZAxis";
                             break;
                         case 3:
-                            lpSection = "RAxis";
+                            strSection = "RAxis";
                             break;
                         case 4:
-                            lpSection = "T1Axis";
+                            strSection = "T1Axis";
                             break;
                         case 5:
-                            lpSection = "T2Axis";
+                            strSection = "T2Axis";
                             break;
                     }
                     // An empty Type value keeps the axis type from the previous load instead of
                     // resetting it to 0.
-                    text2 = ContentValue(lpSection, "Type", str5BFilePath);
-                    if (text2 != "")
+                    strType = ContentValue(strSection, "Type", str5BFilePath);
+                    if (strType != "")
                     {
-                        int5BAxisType[(int)num] = Convert.ToInt32(text2);
+                        int5BAxisType[i] = Convert.ToInt32(strType);
                     }
                     // Only axes with a non-zero type are offered in the axis list and have their
                     // controls enabled.
-                    if (int5BAxisType[(int)num] != 0)
+                    if (int5BAxisType[i] != 0)
                     {
-                        ChkAxis[(int)num].Enabled = true;
-                        CboInitPos[(int)num].Enabled = true;
-                        tStuCurrStatus[(int)num].Visible = true;
+                        ChkAxis[i].Enabled = true;
+                        CboInitPos[i].Enabled = true;
+                        tStuCurrStatus[i].Visible = true;
                         if (ShrLanguage == 0)
                         {
-                            CboUseAxis.Items.Add(StrAxisNameCh[(int)num]);
+                            CboUseAxis.Items.Add(StrAxisNameCh[i]);
                         }
                         else
                         {
-                            CboUseAxis.Items.Add(StrAxisNameEn[(int)num]);
+                            CboUseAxis.Items.Add(StrAxisNameEn[i]);
                         }
                     }
                     else
                     {
-                        ChkAxis[(int)num].Enabled = false;
-                        CboInitPos[(int)num].Enabled = false;
-                        tStuCurrStatus[(int)num].Visible = false;
+                        ChkAxis[i].Enabled = false;
+                        CboInitPos[i].Enabled = false;
+                        tStuCurrStatus[i].Visible = false;
                     }
-                    switch (int5BAxisType[(int)num])
+                    switch (int5BAxisType[i])
                     {
                         // Type 0 clears the position and speed unit labels but leaves the
                         // fixed-move and run-to unit labels as they were. Types other than 0 to 3
                         // leave all labels untouched.
                         case 0:
-                            Lbl5BCommPosiUnit[(int)num].Text = "";
-                            Lbl5BFeedPosiUnit[(int)num].Text = "";
-                            Lbl5BMaxSpeedUnit[(int)num].Text = "";
-                            Lbl5BCommPosiUnitManu[(int)num].Text = "";
-                            Lbl5BFeedPosiUnitManu[(int)num].Text = "";
-                            Lbl5BMaxSpeedUnitManu[(int)num].Text = "";
+                            Lbl5BCommPosiUnit[i].Text = "";
+                            Lbl5BFeedPosiUnit[i].Text = "";
+                            Lbl5BMaxSpeedUnit[i].Text = "";
+                            Lbl5BCommPosiUnitManu[i].Text = "";
+                            Lbl5BFeedPosiUnitManu[i].Text = "";
+                            Lbl5BMaxSpeedUnitManu[i].Text = "";
                             break;
                         case 1:
-                            Lbl5BCommPosiUnit[(int)num].Text = "μm";
-                            Lbl5BFeedPosiUnit[(int)num].Text = "μm";
-                            Lbl5BMaxSpeedUnit[(int)num].Text = "μm/s";
-                            Lbl5BCommPosiUnitManu[(int)num].Text = "μm";
-                            Lbl5BFeedPosiUnitManu[(int)num].Text = "μm";
-                            Lbl5BMaxSpeedUnitManu[(int)num].Text = "μm/s";
-                            LblFixValueUnit[(int)num].Text = "μm";
-                            LblRunToValueUnit[(int)num].Text = "μm";
+                            Lbl5BCommPosiUnit[i].Text = "μm";
+                            Lbl5BFeedPosiUnit[i].Text = "μm";
+                            Lbl5BMaxSpeedUnit[i].Text = "μm/s";
+                            Lbl5BCommPosiUnitManu[i].Text = "μm";
+                            Lbl5BFeedPosiUnitManu[i].Text = "μm";
+                            Lbl5BMaxSpeedUnitManu[i].Text = "μm/s";
+                            LblFixValueUnit[i].Text = "μm";
+                            LblRunToValueUnit[i].Text = "μm";
                             break;
                         case 2:
                         case 3:
-                            Lbl5BCommPosiUnit[(int)num].Text = "s";
-                            Lbl5BFeedPosiUnit[(int)num].Text = "s";
-                            Lbl5BMaxSpeedUnit[(int)num].Text = "s/s";
-                            Lbl5BCommPosiUnitManu[(int)num].Text = "s";
-                            Lbl5BFeedPosiUnitManu[(int)num].Text = "s";
-                            Lbl5BMaxSpeedUnitManu[(int)num].Text = "s/s";
-                            LblFixValueUnit[(int)num].Text = "s";
-                            LblRunToValueUnit[(int)num].Text = "s";
+                            Lbl5BCommPosiUnit[i].Text = "s";
+                            Lbl5BFeedPosiUnit[i].Text = "s";
+                            Lbl5BMaxSpeedUnit[i].Text = "s/s";
+                            Lbl5BCommPosiUnitManu[i].Text = "s";
+                            Lbl5BFeedPosiUnitManu[i].Text = "s";
+                            Lbl5BMaxSpeedUnitManu[i].Text = "s/s";
+                            LblFixValueUnit[i].Text = "s";
+                            LblRunToValueUnit[i].Text = "s";
                             break;
                     }
                     // These conversions throw on missing or non-numeric values. The catch then
                     // reports it and stops the load, leaving later axes unread and the file not deleted.
-                    lng5BGratingOffset[(int)num] = Convert.ToInt64(ContentValue(lpSection, "GratingOffset", str5BFilePath));
-                    lng5BLimitOffset[(int)num] = Convert.ToInt64(ContentValue(lpSection, "LimitOffset", str5BFilePath));
-                    lng5BInitialSpeed[(int)num] = Convert.ToInt64(ContentValue(lpSection, "InitialSpeed", str5BFilePath));
-                    lng5BMaxSpeed[(int)num] = Convert.ToInt64(ContentValue(lpSection, "MaxSpeed", str5BFilePath));
-                    lng5BTotalTravel[(int)num] = Convert.ToInt64(ContentValue(lpSection, "TotalTravel", str5BFilePath));
-                    dbl5BGratingAccuracy[(int)num] = Convert.ToDouble(ContentValue(lpSection, "GratingAccuracy", str5BFilePath));
-                    dbl5BPulseEquivalent[(int)num] = Convert.ToDouble(ContentValue(lpSection, "PulseEquivalent", str5BFilePath));
-                    lng5BLinearCalibration[(int)num] = Convert.ToInt64(ContentValue(lpSection, "LinearCalibration", str5BFilePath));
-                    shr5BGratingRuler[(int)num] = Convert.ToInt16(ContentValue(lpSection, "GratingRuler", str5BFilePath));
+                    lng5BGratingOffset[i] = Convert.ToInt64(ContentValue(strSection, "GratingOffset", str5BFilePath));
+                    lng5BLimitOffset[i] = Convert.ToInt64(ContentValue(strSection, "LimitOffset", str5BFilePath));
+                    lng5BInitialSpeed[i] = Convert.ToInt64(ContentValue(strSection, "InitialSpeed", str5BFilePath));
+                    lng5BMaxSpeed[i] = Convert.ToInt64(ContentValue(strSection, "MaxSpeed", str5BFilePath));
+                    lng5BTotalTravel[i] = Convert.ToInt64(ContentValue(strSection, "TotalTravel", str5BFilePath));
+                    dbl5BGratingAccuracy[i] = Convert.ToDouble(ContentValue(strSection, "GratingAccuracy", str5BFilePath));
+                    dbl5BPulseEquivalent[i] = Convert.ToDouble(ContentValue(strSection, "PulseEquivalent", str5BFilePath));
+                    lng5BLinearCalibration[i] = Convert.ToInt64(ContentValue(strSection, "LinearCalibration", str5BFilePath));
+                    shr5BGratingRuler[i] = Convert.ToInt16(ContentValue(strSection, "GratingRuler", str5BFilePath));
                 }
                 // The remembered axis is restored under its name in the current language,
                 // whichever language it was saved in. An unrecognised name selects the first
                 // listed axis, if there is one.
-                if (text != "")
+                if (strSelectedAxis != "")
                 {
-                    switch (text)
+                    switch (strSelectedAxis)
                     {
                         case "X轴":
                         case "X-Axis":
