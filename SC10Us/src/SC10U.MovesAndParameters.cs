@@ -551,31 +551,31 @@ namespace SC10Us
 			byte[] result = new byte[2];
 			// The register starts at 0xFFFF and the reflected polynomial 0xA001 is used, which is
 			// the Modbus RTU CRC-16. Example: for the bytes 01 03 00 00 00 01 the result is 84 0A.
-			ushort num = 65535;
+			ushort crc = 65535;
 			try
 			{
 				//逐位异或传输命令
 				for (int i = 0; i < bData.Length; i++)
 				{
-					num = (ushort)(num ^ Convert.ToUInt16(bData[i]));  // 指令的第i个字节与16位的寄存器的低八位进行异或
+					crc = (ushort)(crc ^ Convert.ToUInt16(bData[i]));  // 指令的第i个字节与16位的寄存器的低八位进行异或
 
 					for (int j = 0; j < 8; j++)
 					{
-						if ((num & 0x0001) == 1)
+						if ((crc & 0x0001) == 1)
 						{
-							num >>= 1;       // 二进制数右移一位，低位移除，高位补0
-							num ^= 0xA001;   // a=a^b
+							crc >>= 1;       // 二进制数右移一位，低位移除，高位补0
+							crc ^= 0xA001;   // a=a^b
 						}
 						else
 						{
-							num >>= 1;       // 二进制数右移一位，低位移除，高位补0，
+							crc >>= 1;       // 二进制数右移一位，低位移除，高位补0，
 						}
 					}
 				}
 				// Modbus sends the CRC low byte first, so result[0] is the low byte and result[1]
 				// the high byte; CommandCombination appends them in that order.
-				result[1] = (byte)((num & 0xFF00) >> 8);  //高位置于 buf 的后面 
-				result[0] = (byte)(num & 0x00FF);
+				result[1] = (byte)((crc & 0xFF00) >> 8);  //高位置于 buf 的后面 
+				result[0] = (byte)(crc & 0x00FF);
 
 				return result;
 			}

@@ -299,7 +299,7 @@ namespace VALVANEX
             int i;
             int j;
             int m;
-            int num = -1;
+            int row = -1;
             Int64 iCurPos = 0;
             double[] motiontotal = new double[6] { 0, 0, 0, 0, 0, 0 };    //表格设置的每个轴的总方案位置
             double current_pos = 0;
@@ -381,17 +381,17 @@ namespace VALVANEX
                         || GrdProject.Rows[j].Cells[8].Value.ToString() == ""
                         || GrdProject.Rows[j].Cells[9].Value.ToString() == "")
                     {
-                        // num keeps the 1-based number of the first row with any empty cell.
-                        if (num == -1)
+                        // row keeps the 1-based number of the first row with any empty cell.
+                        if (row == -1)
                         {
-                            num = j + 1;
+                            row = j + 1;
                         }
                     }
                     else
                     {
                         // A complete row after a blank one fails here. For example, a blank row at
-                        // index 1 sets num = 2, and the row at index 2 then meets num <= j.
-                        if (num != -1 && num <= j)
+                        // index 1 sets row = 2, and the row at index 2 then meets row <= j.
+                        if (row != -1 && row <= j)
                         {
                             if (ShrLanguage == 0)
                             {
@@ -438,14 +438,14 @@ namespace VALVANEX
                         || GrdProject.Rows[j].Cells[5].Value.ToString() == ""
                         || GrdProject.Rows[j].Cells[6].Value.ToString() == "")
                     {
-                        if (num == -1)
+                        if (row == -1)
                         {
-                            num = j + 1;
+                            row = j + 1;
                         }
                     }
                     else
                     {
-                        if (num != -1 && num <= j)
+                        if (row != -1 && row <= j)
                         {
                             if (ShrLanguage == 0)
                             {
@@ -477,7 +477,7 @@ namespace VALVANEX
             }
             // After the loops j equals RowCount, so any blank row found, trailing ones included,
             // fails here.
-            if (num != -1 && num <= j)
+            if (row != -1 && row <= j)
             {
                 if (ShrLanguage == 0)
                 {
