@@ -256,7 +256,7 @@ namespace VALVANEX
             for (short i = 0; i < 6; i++)
             {
                 // All six axes start with the flag set to true.
-                bln5BFirstUseDesiredPos[(int)i] = true;         //首次使用期望位置
+                bln5BFirstUseDesiredPos[i] = true;         //首次使用期望位置
             }
         }
         private void Form1_Load(object sender, EventArgs e)
