@@ -25,7 +25,7 @@ namespace VALVANEX
             Int16 shrTempLoop;
             Int64 i;
             double dblCurrPos = 0;
-            double[] dblkmm = new double[6]{0,0,0,0,0,0};
+            double[] dblUnitsPerPulse = new double[6]{0,0,0,0,0,0};
 
             for (shrTempLoop = 0; shrTempLoop < 6; shrTempLoop++)
             {
@@ -34,7 +34,7 @@ namespace VALVANEX
                     // Factor from pulses to the units taken by the smc_*_unit calls. A pulse
                     // equivalent of 1000 gives 0.001, so a speed of 5000 pulses becomes 5. Axes
                     // not used keep 0.
-                    dblkmm[shrTempLoop] = 1 / dbl5BPulseEquivalent[shrTempLoop];
+                    dblUnitsPerPulse[shrTempLoop] = 1 / dbl5BPulseEquivalent[shrTempLoop];
 
                     shr5BAxisMoveStatus[shrTempLoop] = LTSMC.smc_check_done(_ConnectNo, (ushort)shrTempLoop);
                     if ((shr5BAxisMoveStatus[shrTempLoop] == 0) || (shr5BMoveType[shrTempLoop] != 0))
@@ -167,11 +167,11 @@ namespace VALVANEX
                         // so no move is sent for this axis and the remaining axes are still handled.
                         if (lng5BDesiredPos[shrTempLoop] != lng5BMovePos[shrTempLoop])
                         {
-                            LTSMC.smc_set_profile_unit(_ConnectNo, (ushort)shrTempLoop, lInitSpeed[shrTempLoop] * dblkmm[shrTempLoop], lMaxSpeed[shrTempLoop] * dblkmm[shrTempLoop], 0.2, 0.1, 100);
+                            LTSMC.smc_set_profile_unit(_ConnectNo, (ushort)shrTempLoop, lInitSpeed[shrTempLoop] * dblUnitsPerPulse[shrTempLoop], lMaxSpeed[shrTempLoop] * dblUnitsPerPulse[shrTempLoop], 0.2, 0.1, 100);
                             // The last argument 0 makes this a relative move of new target minus
-                            // stored target, scaled by dblkmm. In the example that is 14995 -
+                            // stored target, scaled by dblUnitsPerPulse. In the example that is 14995 -
                             // 10000 = 4995 counts.
-                            LTSMC.smc_pmove_unit(_ConnectNo, (ushort)shrTempLoop, (lng5BMovePos[shrTempLoop] - lng5BDesiredPos[shrTempLoop]) * dblkmm[shrTempLoop], 0);
+                            LTSMC.smc_pmove_unit(_ConnectNo, (ushort)shrTempLoop, (lng5BMovePos[shrTempLoop] - lng5BDesiredPos[shrTempLoop]) * dblUnitsPerPulse[shrTempLoop], 0);
                         }
                     }
                     else
@@ -188,11 +188,11 @@ namespace VALVANEX
 
                         lng5BMovePos[shrTempLoop] = lng5BDesiredPos[shrTempLoop] + lChangeValue[shrTempLoop] * sDirection;
 
-                        LTSMC.smc_set_profile_unit(_ConnectNo, (ushort)shrTempLoop, lInitSpeed[shrTempLoop] * dblkmm[shrTempLoop], lMaxSpeed[shrTempLoop] * dblkmm[shrTempLoop], 0.2, 0.1, 100);
+                        LTSMC.smc_set_profile_unit(_ConnectNo, (ushort)shrTempLoop, lInitSpeed[shrTempLoop] * dblUnitsPerPulse[shrTempLoop], lMaxSpeed[shrTempLoop] * dblUnitsPerPulse[shrTempLoop], 0.2, 0.1, 100);
                         // The commanded distance is the raw step, not target minus actual
                         // position. This keeps lng5BDesiredPos equal to the seed plus the sum of
                         // the steps sent since.
-                        LTSMC.smc_pmove_unit(_ConnectNo, (ushort)shrTempLoop, lChangeValue[shrTempLoop] * sDirection * dblkmm[shrTempLoop], 0);
+                        LTSMC.smc_pmove_unit(_ConnectNo, (ushort)shrTempLoop, lChangeValue[shrTempLoop] * sDirection * dblUnitsPerPulse[shrTempLoop], 0);
                     }
                     //锁定当前的位置为期望位置
                     lng5BDesiredPos[shrTempLoop] = lng5BMovePos[shrTempLoop];
