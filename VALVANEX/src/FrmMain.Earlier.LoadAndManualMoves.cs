@@ -638,7 +638,7 @@ namespace VALVANEX
         {
             short i;
             short[] shrFirstMoveFlag = new short[6];
-            UpDownBase tNud;
+            NumericUpDown tNud;
             long[] lngMove = new long[6];
 
             if (!bln5BConnect)
@@ -662,7 +662,7 @@ namespace VALVANEX
 
                     tNud = NudAddOrSubValue[i];
                     // The step size is the control's Value, rounded to a whole number.
-                    lngMove[i] = Convert.ToInt64(NudAddOrSubValue[i].Value);
+                    lngMove[i] = Convert.ToInt64(tNud.Value);
                 }
             }
 
@@ -680,7 +680,7 @@ namespace VALVANEX
         {
             short i;
             short[] shrFirstMoveFlag = new short[6];
-            UpDownBase tNud;
+            NumericUpDown tNud;
             long[] lngMove = new long[6];
 
             if (!bln5BConnect)
@@ -703,7 +703,7 @@ namespace VALVANEX
                     shrFirstMoveFlag[i] = 1;
 
                     tNud = NudAddOrSubValue[i];
-                    lngMove[i] = Convert.ToInt64(NudAddOrSubValue[i].Value);
+                    lngMove[i] = Convert.ToInt64(tNud.Value);
                 }
             }
 
