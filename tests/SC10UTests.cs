@@ -55,6 +55,10 @@ namespace VALVANEX.Tests
             Assert.Contains("485Port10=" + Bench.Port("485Port10"), Bench.ReadStartupFile("ConnectParam.ini"));
             sc10.ClosePort();
             Assert.False(sc10.ConnectStatus);
+
+            var missing = new SC10U { Language = 1 };
+            Assert.Equal(new[] { "The ConnectPort function has an error!" }, Bench.Prompts(() => missing.ConnectPort(97)));
+            Assert.False(missing.ConnectStatus);
         }
 
         [Fact]
@@ -140,6 +144,18 @@ namespace VALVANEX.Tests
             Assert.Equal(1, sc10.RunToNegativeLimit(1));
             Bench.Wait(100);
             Assert.Equal(1, sc10.StopRun(1));
+
+            // A refused step reads the position, then the controller stops answering (the MOC-05
+            // stand-in ignores MOC-04 frames): that earlier reply is not read as position 0.
+            sc10.Timer10.Stop();
+            string info = "";
+            Assert.Equal(-1, sc10.FixIncrease("1000000", ref info));
+            var port = Bench.Get<System.IO.Ports.SerialPort>(sc10, "SCPort");
+            port.Close();
+            port.PortName = "COM" + Bench.Port("485PortSP");
+            port.Open();
+            Assert.Equal(-1, sc10.FixIncrease("1000", ref info));
+            Assert.Equal("The device whose address is 0 is disconnected. Please connect the device and try again!", info);
             sc10.ClosePort();
         }
     }

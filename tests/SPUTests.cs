@@ -36,8 +36,8 @@ namespace VALVANEX.Tests
         [Fact]
         public void ConnectPortWithNothingBehindLeavesControlDisconnected()
         {
-            var spu = new SPU();
-            spu.ConnectPort(97);
+            var spu = new SPU { Language = 1 };
+            Assert.Equal(new[] { "The ConnectPort function has an error!" }, Bench.Prompts(() => spu.ConnectPort(97)));
             Assert.False(spu.ConnectStatus);
             Assert.False(Bench.Get<GroupBox>(spu, "groupBox2").Enabled);
         }

@@ -117,9 +117,9 @@ namespace SC10Us
                                     ushValue = (ushort)(this.BytReceiver[i][4] | ushValue);
                                 }
                                 // Bytes 0 and 1 of the reply must equal those of the request
-                                // before the axis is marked connected; the length is not required
-                                // here.
-                                if ((this.BytReceiver[i][0] == this.BytSend[i][0]) && (this.BytReceiver[i][1] == this.BytSend[i][1]))
+                                // before the axis is marked connected; a reply shorter than two
+                                // bytes, or none, leaves the axis unconnected.
+                                if (this.BytReceiver[i].Length >= 2 && (this.BytReceiver[i][0] == this.BytSend[i][0]) && (this.BytReceiver[i][1] == this.BytSend[i][1]))
                                 {
                                     // Counts the axes that answered. A count of zero leaves the
                                     // timer stopped and the manual group disabled.
@@ -168,7 +168,14 @@ namespace SC10Us
             }
             catch (Exception e)
             {
-                ;
+                if (this.ShrLanguage == 0)
+                {
+                    MessageBox.Show("函数ConnectPort出现错误！", "提示", MessageBoxButtons.OK);
+                }
+                else
+                {
+                    MessageBox.Show("The ConnectPort function has an error!", "Prompt", MessageBoxButtons.OK);
+                }
             }
         }
         #endregion

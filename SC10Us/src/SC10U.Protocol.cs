@@ -456,8 +456,7 @@ namespace SC10Us
         {
             try
             {
-                if (BytReceiver[sAxis] != null)
-                    Array.Clear(BytReceiver[sAxis], 0, BytReceiver[sAxis].Length);      //数组清零，为数据读取做好准备
+                BytReceiver[sAxis] = new byte[0];                                       //数组清空，无应答时长度为0，为数据读取做好准备
                 // BlnBusy stays true across the send and the wait. Other code can use it to avoid
                 // starting another exchange on the same axis.
                 BlnBusy[sAxis] = true;                                                  //用于读取数据指示

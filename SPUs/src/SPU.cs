@@ -230,7 +230,7 @@ namespace SPUs
         {
             // Opens COM<sPort> and probes each axis whose stored Type is non-zero; only axes that
             // answer a position read are marked connected. An exception leaves the panel disabled
-            // with no message.
+            // and shows a message.
             string strAxis = "";
             byte i;
             byte shrConnectCount = 0;
@@ -344,6 +344,8 @@ namespace SPUs
             }
             catch (Exception ex)
             {
+                if (ShrLanguage == 0) MessageBox.Show("函数ConnectPort出现错误！", "提示", MessageBoxButtons.OK);
+                else MessageBox.Show("The ConnectPort function has an error!", "Prompt", MessageBoxButtons.OK);
             }
         }
 
