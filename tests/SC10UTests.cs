@@ -145,15 +145,13 @@ namespace VALVANEX.Tests
             Bench.Wait(100);
             Assert.Equal(1, sc10.StopRun(1));
 
-            // A refused step reads the position, then the controller stops answering (the MOC-05
-            // stand-in ignores MOC-04 frames): that earlier reply is not read as position 0.
+            // A refused step reads the position, then the controller stops answering (its line is
+            // closed, so nothing reaches it): that earlier reply is not read as position 0.
             sc10.Timer10.Stop();
             string info = "";
             Assert.Equal(-1, sc10.FixIncrease("1000000", ref info));
             var port = Bench.Get<System.IO.Ports.SerialPort>(sc10, "SCPort");
-            port.Close();
-            port.PortName = "COM" + Bench.Port("485PortSP");
-            port.Open();
+            port.GetType().GetMethod("Close", System.Type.EmptyTypes).Invoke(port, null);
             Assert.Equal(-1, sc10.FixIncrease("1000", ref info));
             Assert.Equal("The device whose address is 0 is disconnected. Please connect the device and try again!", info);
             sc10.ClosePort();
